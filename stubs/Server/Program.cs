@@ -1,0 +1,94 @@
+// Stand-in for the server software (服务端软件) that the client calls over SOAP. The real server is
+// another program and cannot be had; this console program serves the same web services from an
+// in-memory store kept as XML in a data folder. Usage: Server.exe <prefix> <data folder>,
+// e.g. Server.exe http://localhost:8080/MainService/ data
+namespace Server
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Net;
+    using System.Threading;
+
+    public class Program
+    {
+        static void Main(string[] args)
+        {
+            Host host = new Host(args.Length > 0 ? args[0] : "http://localhost:8080/MainService/",
+                                 args.Length > 1 ? args[1] : "data");
+            host.Start();
+            Console.WriteLine("Listening on " + host.Prefix);
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+
+    /// <summary>
+    /// HttpListener host: each .asmx path is one service object, answered by the SOAP dispatcher.
+    /// </summary>
+    public class Host
+    {
+        private readonly HttpListener listener = new HttpListener();
+        private readonly Dictionary<string, object> services = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        public readonly string Prefix;
+        public readonly string DataFolder;
+
+        public Host(string prefix, string dataFolder)
+        {
+            Prefix = prefix.EndsWith("/") ? prefix : prefix + "/";
+            DataFolder = Path.GetFullPath(dataFolder);
+            Directory.CreateDirectory(DataFolder);
+            services["StdService.asmx"] = new StdService();
+            listener.Prefixes.Add(Prefix);
+        }
+
+        public void Start()
+        {
+            listener.Start();
+            new Thread(Loop) { IsBackground = true }.Start();
+        }
+
+        public void Stop()
+        {
+            listener.Close();
+        }
+
+        private void Loop()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext ctx;
+                try { ctx = listener.GetContext(); }
+                catch (Exception) { return; }
+                ThreadPool.QueueUserWorkItem(_ => Handle(ctx));
+            }
+        }
+
+        private void Handle(HttpListenerContext ctx)
+        {
+            try
+            {
+                object service;
+                string name = Path.GetFileName(ctx.Request.Url.AbsolutePath);
+                if (ctx.Request.HttpMethod == "POST" && services.TryGetValue(name, out service))
+                {
+                    ctx.Response.ContentType = "text/xml; charset=utf-8";
+                    using (MemoryStream body = new MemoryStream())
+                    {
+                        ctx.Response.StatusCode = Soap.Dispatch(service, ctx.Request.InputStream, body);
+                        body.WriteTo(ctx.Response.OutputStream);
+                    }
+                }
+                else
+                {
+                    ctx.Response.StatusCode = 404;
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex);
+                ctx.Response.StatusCode = 500;
+            }
+            ctx.Response.Close();
+        }
+    }
+}
