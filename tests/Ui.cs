@@ -40,11 +40,12 @@ namespace Tests
 
         /// <summary>
         /// Runs the action while a timer closes each message box that opens, and returns the
-        /// texts of those boxes. Each other open form is handed to onForm while it is open.
+        /// texts of those boxes. Each other form is handed to onForm once, when it is first seen open.
         /// </summary>
         public static List<string> Watch(Action action, Action<Form> onForm = null)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -55,9 +56,11 @@ namespace Tests
                         if (!texts.Contains(f.GetHashCode() + "")) { texts.Add(f.GetHashCode() + ""); texts.Add((string)MessageText.GetValue(f)); }
                         f.Close();
                     }
-                    else if (onForm != null && f.Visible)
+                    else if (onForm != null && f.Visible && seen.Add(f))
                     {
-                        onForm(f);
+                        // Posted, not called: a dialog opened from a tick would stop the timer.
+                        Form form = f;
+                        form.BeginInvoke(new Action(() => onForm(form)));
                     }
                 }
             };
@@ -70,6 +73,32 @@ namespace Tests
         public static List<string> Click(Control parent, string button)
         {
             return Watch(() => Find<Button>(parent, button).PerformClick());
+        }
+
+        /// <summary>
+        /// Runs the program from Program.Run against the server: logs in as the first officer and
+        /// hands every other form to onForm. Returns the message box texts.
+        /// </summary>
+        public static List<string> RunProgram(Server.Host host, Action<Form> onForm)
+        {
+            BLL.Properties.Settings.Default.BLL_WebService_StdService = host.Prefix + "StdService.asmx";
+            List<string> texts = null;
+            Sta(() => texts = Watch(Enforce.Program.Run, f =>
+            {
+                if (f is Enforce.FrmSelectUser && f.Text == "登录")
+                    Find<Button>(f, "btnOK").PerformClick();
+                else
+                    onForm(f);
+            }));
+            return texts;
+        }
+
+        public static void ClickTool(Form form, string name)
+        {
+            foreach (ToolStrip strip in form.Controls.OfType<ToolStrip>())
+                foreach (ToolStripItem item in strip.Items)
+                    if (item.Name == name) { item.PerformClick(); return; }
+            throw new ArgumentException(name);
         }
 
         public static int FreePort()

@@ -1,8 +1,12 @@
 namespace Enforce
 {
+    using BLL;
+    using BLL.WebService;
     using SysConfigApp;
     using System;
     using System.Drawing;
+    using System.IO;
+    using System.Net;
     using System.Windows.Forms;
 
     /// <summary>
@@ -12,37 +16,115 @@ namespace Enforce
     {
         private ToolStrip toolStrip1;
         private ToolStripButton btn客户端参数设置;
+        private ToolStripButton btn权限分配;
+        private ToolStripButton btn手写签名;
+        private StatusStrip statusStrip1;
+        private ToolStripStatusLabel lbl当前用户;
 
         public FrmMain()
         {
             this.InitializeComponent();
         }
 
+        private void FrmMain_Load(object sender, EventArgs e)
+        {
+            this.lbl当前用户.Text = "当前用户：" + SysConfigInfo.CurrentUser.姓名 + "（" + SysConfigInfo.CurrentUser.类别 + "）    单位：" + SysConfigInfo.CurrentOrgan.机构名称;
+        }
+
         private void btn客户端参数设置_Click(object sender, EventArgs e)
         {
-            new FrmSys().ShowDialog();
+            // 确定后各服务立即改用新的访问地址
+            if (new FrmSys().ShowDialog() == DialogResult.OK)
+            {
+                Program.PointProxies();
+            }
+        }
+
+        private void btn权限分配_Click(object sender, EventArgs e)
+        {
+            using (FrmSelectUser frm = new FrmSelectUser())
+            {
+                frm.Text = "权限分配：选择执法人员";
+                if (frm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                // 没有权限记录的人员先添加一条，未保存就关闭时由权限分配窗口撤销
+                SysConfig.人员权限Row dr = SysConfigInfo._sysdb.人员权限.FindBy人员ID(frm.人员ID);
+                if (dr == null)
+                {
+                    dr = SysConfigInfo._sysdb.人员权限.Add人员权限Row(frm.人员ID, 文书查看权限.个人.ToString(), 文书编辑权限.个人.ToString(), 0, 0, false, false, false, false, false, false);
+                }
+                using (FrmEditRights frmEdit = new FrmEditRights())
+                {
+                    frmEdit.dr = dr;
+                    frmEdit.ShowDialog();
+                }
+            }
+        }
+
+        private void btn手写签名_Click(object sender, EventArgs e)
+        {
+            using (FrmSignature frm = new FrmSignature())
+            {
+                if (frm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+            // 签名图片上传到服务端，打印文书时由GetRemoteSignPicture取回
+            try
+            {
+                using (WebClient client = new WebClient())
+                {
+                    client.UploadFile(SysConfigInfo._BnsSysConfig.Url.Replace("/StdService.asmx", "/AcceptPhotos.aspx?TYPE=" + 附件类型.签名.ToString() + "&ID=" + SysConfigInfo.CurrentUserID + "&EXTENSION=png"), "POST", Path.Combine(Application.StartupPath, "Signature.png"));
+                }
+                MessageBox.Show("手写签名已经保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("手写签名上传失败！" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
 
         private void InitializeComponent()
         {
             this.toolStrip1 = new ToolStrip();
             this.btn客户端参数设置 = new ToolStripButton();
+            this.btn权限分配 = new ToolStripButton();
+            this.btn手写签名 = new ToolStripButton();
+            this.statusStrip1 = new StatusStrip();
+            this.lbl当前用户 = new ToolStripStatusLabel();
             this.toolStrip1.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
             base.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn客户端参数设置 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
             this.toolStrip1.Name = "toolStrip1";
             this.btn客户端参数设置.Name = "btn客户端参数设置";
             this.btn客户端参数设置.Text = "客户端参数设置";
             this.btn客户端参数设置.Click += new EventHandler(this.btn客户端参数设置_Click);
+            this.btn权限分配.Name = "btn权限分配";
+            this.btn权限分配.Text = "权限分配";
+            this.btn权限分配.Click += new EventHandler(this.btn权限分配_Click);
+            this.btn手写签名.Name = "btn手写签名";
+            this.btn手写签名.Text = "手写签名";
+            this.btn手写签名.Click += new EventHandler(this.btn手写签名_Click);
+            this.statusStrip1.Items.AddRange(new ToolStripItem[] { this.lbl当前用户 });
+            this.statusStrip1.Name = "statusStrip1";
+            this.lbl当前用户.Name = "lbl当前用户";
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(800, 560);
             base.Controls.Add(this.toolStrip1);
+            base.Controls.Add(this.statusStrip1);
             base.Name = "FrmMain";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "水利工程质量监督执法管理系统";
+            base.Load += new EventHandler(this.FrmMain_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 using Common;
 
 namespace SysConfigApp

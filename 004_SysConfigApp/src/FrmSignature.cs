@@ -53,7 +53,7 @@ namespace SysConfigApp
             // Ink drawn with the 白色 pen colour therefore disappears from the saved file.
             image.MakeTransparent(Color.White);
             // Any earlier Signature.png in the startup folder is overwritten.
-            image.Save(Application.StartupPath + @"\Signature.png", System.Drawing.Imaging.ImageFormat.Png);
+            image.Save(Path.Combine(Application.StartupPath, "Signature.png"), System.Drawing.Imaging.ImageFormat.Png);
             stream.Close();
             DialogResult = DialogResult.OK;
         }

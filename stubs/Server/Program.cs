@@ -7,7 +7,9 @@ namespace Server
     using System;
     using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using System.Net;
+    using System.Text;
     using System.Threading;
 
     public class Program
@@ -31,13 +33,15 @@ namespace Server
         private readonly Dictionary<string, object> services = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public readonly string Prefix;
         public readonly string DataFolder;
+        public readonly Store Store;
 
         public Host(string prefix, string dataFolder)
         {
             Prefix = prefix.EndsWith("/") ? prefix : prefix + "/";
             DataFolder = Path.GetFullPath(dataFolder);
             Directory.CreateDirectory(DataFolder);
-            services["StdService.asmx"] = new StdService();
+            Store = new Store(DataFolder);
+            services["StdService.asmx"] = new StdService(Store);
             listener.Prefixes.Add(Prefix);
         }
 
@@ -78,6 +82,13 @@ namespace Server
                         body.WriteTo(ctx.Response.OutputStream);
                     }
                 }
+                else if (ctx.Request.HttpMethod == "POST" && name == "AcceptPhotos.aspx")
+                {
+                    AcceptFile(ctx.Request);
+                }
+                else if (ctx.Request.HttpMethod == "GET" && SendFile(ctx))
+                {
+                }
                 else
                 {
                     ctx.Response.StatusCode = 404;
@@ -89,6 +100,42 @@ namespace Server
                 ctx.Response.StatusCode = 500;
             }
             ctx.Response.Close();
+        }
+
+        /// <summary>
+        /// AcceptPhotos.aspx?TYPE=..&amp;ID=..&amp;EXTENSION=..: stores the file of a multipart POST
+        /// (WebClient.UploadFile) under Upload/.
+        /// </summary>
+        private void AcceptFile(HttpListenerRequest request)
+        {
+            byte[] body;
+            using (MemoryStream ms = new MemoryStream())
+            {
+                request.InputStream.CopyTo(ms);
+                body = ms.ToArray();
+            }
+            string text = Encoding.GetEncoding("ISO-8859-1").GetString(body);
+            string boundary = "--" + request.ContentType.Substring(request.ContentType.IndexOf("boundary=") + 9);
+            int start = text.IndexOf("\r\n\r\n", text.IndexOf(boundary)) + 4;
+            int end = text.IndexOf("\r\n" + boundary, start);
+            string file = Store.UploadPath(request.QueryString["TYPE"], int.Parse(request.QueryString["ID"]), request.QueryString["EXTENSION"]);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllBytes(file, body.Skip(start).Take(end - start).ToArray());
+        }
+
+        /// <summary>
+        /// GET of an uploaded file under Upload/.
+        /// </summary>
+        private bool SendFile(HttpListenerContext ctx)
+        {
+            string path = Uri.UnescapeDataString(ctx.Request.Url.AbsolutePath);
+            int i = path.IndexOf("/Upload/");
+            if (i < 0) return false;
+            string file = Path.Combine(DataFolder, path.Substring(i + 1));
+            if (!File.Exists(file)) return false;
+            byte[] data = File.ReadAllBytes(file);
+            ctx.Response.OutputStream.Write(data, 0, data.Length);
+            return true;
         }
     }
 }
