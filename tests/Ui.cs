@@ -53,7 +53,7 @@ namespace Tests
                 {
                     if (f.GetType() == MessageText.DeclaringType)
                     {
-                        if (!texts.Contains(f.GetHashCode() + "")) { texts.Add(f.GetHashCode() + ""); texts.Add((string)MessageText.GetValue(f)); }
+                        if (seen.Add(f)) texts.Add((string)MessageText.GetValue(f));
                         f.Close();
                     }
                     else if (onForm != null && f.Visible && seen.Add(f))
@@ -67,7 +67,7 @@ namespace Tests
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
-            return texts.Where((x, i) => i % 2 == 1).ToList();
+            return texts;
         }
 
         public static List<string> Click(Control parent, string button)
