@@ -1,5 +1,6 @@
 using System;
 using BLL;
+using BLL.EnfService;
 using Xunit;
 
 namespace Tests
@@ -30,6 +31,71 @@ namespace Tests
             Assert.Equal((DateTime.Today.Year - 1965 - (DateTime.Today < new DateTime(DateTime.Today.Year, 3, 5) ? 1 : 0)).ToString(),
                 EnforceInfo.GetAgeByIDCard("410101650305123"));
             Assert.Equal("", EnforceInfo.GetAgeByIDCard("41010119991399123X"));
+        }
+
+        static Enforcement.案件Row NewCaseRow(Enforcement.案件DataTable table, int id, string status)
+        {
+            Enforcement.案件Row row = table.New案件Row();
+            row.案件ID = id;
+            row.案件状态 = status;
+            table.Add案件Row(row);
+            return row;
+        }
+
+        [Fact]
+        public void CanEditRefusesOnlyAClosedCase()
+        {
+            NewCaseRow(EnforceInfo._enforcement.案件, 901, "已登记");
+            NewCaseRow(EnforceInfo._enforcement.案件, 902, "已结案");
+            try
+            {
+                Assert.True(EnforceInfo.CanEdit(901));
+                Assert.False(EnforceInfo.CanEdit(902));
+                Assert.True(EnforceInfo.CanEdit(903));
+            }
+            finally
+            {
+                EnforceInfo._enforcement.案件.Clear();
+            }
+        }
+
+        [Fact]
+        public void ReplEnvVariableFillsEachPlaceholderFromTheCase()
+        {
+            Enforcement.案件Row row = NewCaseRow(new Enforcement.案件DataTable(), 1, "已登记");
+            string text = "";
+            foreach (环境变量 v in Enum.GetValues(typeof(环境变量)))
+            {
+                if (row.Table.Columns[v.ToString()].DataType == typeof(string)) row[v.ToString()] = v + "值";
+                text += "<%" + v + "%>;";
+            }
+            row.立案日期 = new DateTime(2012, 3, 15);
+            row.应罚金额 = 5000;
+            string result = EnforceInfo.ReplEnvVariable(text, row);
+            Assert.StartsWith("当事人值;当事人地址值;", result);
+            Assert.Contains(";二〇一二年三月十五日;", result);
+            Assert.EndsWith(";处罚决定值;5000;", result);
+            Assert.DoesNotContain("<%", result);
+            Assert.Equal("", EnforceInfo.ReplEnvVariable(null, row));
+        }
+
+        [Fact]
+        public void ServerAppliesAddedChangedAndDeletedCasesByKey()
+        {
+            Server.Host host = Ui.StartServer();
+            EnforceService service = new EnforceService { Url = host.Prefix + "EnforceService.asmx" };
+            Enforcement.案件DataTable table = new Enforcement.案件DataTable();
+            NewCaseRow(table, 1, "已登记");
+            NewCaseRow(table, 2, "已登记");
+            Assert.Equal("OK", service.SaveEnforcement(table));
+            table.AcceptChanges();
+            table.FindBy案件ID(1).案件状态 = "已结案";
+            table.FindBy案件ID(2).Delete();
+            Assert.Equal("OK", service.SaveEnforcement((Enforcement.案件DataTable)table.GetChanges()));
+            Assert.Equal("OK", service.SaveEnforcement(null));
+            host.Stop();
+            Assert.Equal(1, host.Store.Enf.案件.Count);
+            Assert.Equal("已结案", host.Store.Enf.案件.FindBy案件ID(1).案件状态);
         }
     }
 }

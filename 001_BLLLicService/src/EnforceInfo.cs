@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using BLL.EnfService;
 
 namespace BLL
 {
@@ -12,6 +13,39 @@ namespace BLL
         /// 不适用的项目填写的内容
         /// </summary>
         public static string _emptyString = "/";
+
+        /// <summary>
+        /// 本机已读取的案件及其文书
+        /// </summary>
+        public static Enforcement _enforcement = new Enforcement();
+
+        /// <summary>
+        /// 行政执法服务
+        /// </summary>
+        public static EnforceService _BnsEnforcement = new EnforceService();
+
+        /// <summary>
+        /// 案件已结案时不能再编辑
+        /// </summary>
+        public static bool CanEdit(int 案件ID)
+        {
+            Enforcement.案件Row row = _enforcement.案件.FindBy案件ID(案件ID);
+            return row == null || row.Is案件状态Null() || row.案件状态 != "已结案";
+        }
+
+        /// <summary>
+        /// 用案件的内容代替范文中的环境变量&lt;%名称%&gt;，日期写成中文
+        /// </summary>
+        public static string ReplEnvVariable(string text, Enforcement.案件Row row)
+        {
+            if (text == null) return "";
+            foreach (环境变量 variable in Enum.GetValues(typeof(环境变量)))
+            {
+                object value = row[variable.ToString()];
+                text = text.Replace("<%" + variable + "%>", value is DateTime ? SysConfigInfo.Date2String((DateTime)value) : value.ToString());
+            }
+            return text;
+        }
 
         private const string 大写数字 = "零壹贰叁肆伍陆柒捌玖";
         private static readonly string[] 位 = { "", "拾", "佰", "仟" };

@@ -1,4 +1,4 @@
-namespace BLL.LicService {
+namespace BLL.EnfService {
     
     
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace BLL.LicService {
+namespace BLL.EnfService {
     
     
     /// <summary>
@@ -324,6 +324,21 @@ namespace BLL.LicService {
                 this.column处罚决定 = base.Columns["处罚决定"];
                 this.column是否显示 = base.Columns["是否显示"];
 				this.column罚款收据号 = base.Columns["罚款收据号"];
+                this.column当事人所在单位 = base.Columns["当事人所在单位"];
+                this.column案件名称 = base.Columns["案件名称"];
+                this.column承办人1职务 = base.Columns["承办人1职务"];
+                this.column承办人2职务 = base.Columns["承办人2职务"];
+                this.column听证主持人ID = base.Columns["听证主持人ID"];
+                this.column听证主持人姓名 = base.Columns["听证主持人姓名"];
+                this.column听证主持人单位 = base.Columns["听证主持人单位"];
+                this.column听证主持人职务 = base.Columns["听证主持人职务"];
+                this.column听证记录人ID = base.Columns["听证记录人ID"];
+                this.column听证记录人姓名 = base.Columns["听证记录人姓名"];
+                this.column听证记录人单位 = base.Columns["听证记录人单位"];
+                this.column听证记录人职务 = base.Columns["听证记录人职务"];
+                this.column减免人姓名 = base.Columns["减免人姓名"];
+                this.column证据与证明 = base.Columns["证据与证明"];
+                this.column案件性质 = base.Columns["案件性质"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -421,6 +436,36 @@ namespace BLL.LicService {
                 base.Columns.Add(this.column是否显示);
                 this.column罚款收据号 = new DataColumn("罚款收据号", typeof(string), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.column罚款收据号);
+                this.column当事人所在单位 = new DataColumn("当事人所在单位", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column当事人所在单位);
+                this.column案件名称 = new DataColumn("案件名称", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column案件名称);
+                this.column承办人1职务 = new DataColumn("承办人1职务", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column承办人1职务);
+                this.column承办人2职务 = new DataColumn("承办人2职务", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column承办人2职务);
+                this.column听证主持人ID = new DataColumn("听证主持人ID", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证主持人ID);
+                this.column听证主持人姓名 = new DataColumn("听证主持人姓名", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证主持人姓名);
+                this.column听证主持人单位 = new DataColumn("听证主持人单位", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证主持人单位);
+                this.column听证主持人职务 = new DataColumn("听证主持人职务", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证主持人职务);
+                this.column听证记录人ID = new DataColumn("听证记录人ID", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证记录人ID);
+                this.column听证记录人姓名 = new DataColumn("听证记录人姓名", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证记录人姓名);
+                this.column听证记录人单位 = new DataColumn("听证记录人单位", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证记录人单位);
+                this.column听证记录人职务 = new DataColumn("听证记录人职务", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column听证记录人职务);
+                this.column减免人姓名 = new DataColumn("减免人姓名", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column减免人姓名);
+                this.column证据与证明 = new DataColumn("证据与证明", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column证据与证明);
+                this.column案件性质 = new DataColumn("案件性质", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.column案件性质);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
                                 this.column案件ID}, true));
                 this.column案件ID.AllowDBNull = false;

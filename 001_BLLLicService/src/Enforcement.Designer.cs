@@ -1,4 +1,4 @@
-namespace BLL.LicService {
+namespace BLL.EnfService {
     public partial class Enforcement : global::System.Data.DataSet {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

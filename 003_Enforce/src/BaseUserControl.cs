@@ -327,6 +327,83 @@ namespace Enforce
             }
         }
 
+        private static void PrintWord(string strTemplateName, string strDestFile, string[] strData)
+        {
+            string strTemplatePath = Application.StartupPath + "\\模板\\" + strTemplateName;
+
+            // A missing template returns before Word is started, so no Word process is created.
+            if (!System.IO.File.Exists(strTemplatePath))
+            {
+                MessageBox.Show("文书模板未找到。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+
+            Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
+            try
+            {
+                wordApp.Visible = false;
+                wordApp.DisplayAlerts = Microsoft.Office.Interop.Word.WdAlertLevel.wdAlertsNone;
+
+                Microsoft.Office.Interop.Word.Document objDocument = wordApp.Documents.Open(strTemplatePath);
+
+                // Slot i fills the template's field i + 1; null slots leave their field as it is.
+                for (int i = 0; i < strData.Length; i++)
+                {
+                    if (strData[i] == null)
+                        continue;
+                    Microsoft.Office.Interop.Word.Range range = objDocument.Fields[i + 1].Result;
+                    if (strData[i].StartsWith("picImageInTable"))
+                    {
+                        // "picImageInTable,path,width,height": the picture stands in the field's table cell.
+                        string[] picData = strData[i].Split(',');
+                        range.Text = "";
+                        if (!System.IO.File.Exists(picData[1])) continue;
+                        Microsoft.Office.Interop.Word.InlineShape shape = range.InlineShapes.AddPicture(picData[1]);
+                        shape.Width = Convert.ToSingle(picData[2]);
+                        shape.Height = Convert.ToSingle(picData[3]);
+                    }
+                    else if (strData[i].StartsWith("picImage"))
+                    {
+                        // "picImage,path,width,height": the picture is centred on the field, in front of the text.
+                        string[] picData = strData[i].Split(',');
+                        range.Text = "";
+                        if (!System.IO.File.Exists(picData[1])) continue;
+                        float width = Convert.ToSingle(picData[2]);
+                        float height = Convert.ToSingle(picData[3]);
+                        objDocument.Shapes.AddPicture(picData[1], false, true, -width / 2, -height / 2, width, height, range);
+                    }
+                    else
+                        range.Text = strData[i];
+                }
+
+                // An empty destination means print. Any other value is a path to save to, and then
+                // nothing is printed.
+                if (strDestFile == "")
+                {
+                    if (Settings.Default.IsShowPrintDialog)
+                        wordApp.Dialogs[Microsoft.Office.Interop.Word.WdWordDialog.wdDialogFilePrint].Show();
+                    else
+                        objDocument.PrintOut();
+                }
+                else
+                    objDocument.SaveAs(strDestFile);
+            }
+            catch (Exception e)
+            {
+                string strMsg = "打印执法文书，请安装微软原版Office2007或Office2010！\r\n注意事项：（1）绝对不要安装金山WPS！否则只有重装操作系统才能修复！\r\n"
+                            + "（2）也不要安装网上的精简版或Ghost版Office，这都是“阉割”后的版本，缺少系统运行必要组件。\r\n"
+                            + "（3）安装微软原版Office2007或Office2010的过程中，请选择自定义安装。其中“Word”、“Excel”两个组件必须安装，并且确保“Office工具”组件被设为“从本机运行全部程序”，其他组件取默认设置即可。\r\n"
+                            + "（4）安装完重新启动电脑即可生效。\r\n" + "其他信息：" + e.Message;
+                MessageBox.Show(strMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                // The template is closed without saving, so the file in 模板 is never changed.
+                wordApp.Documents.Close(false);
+                wordApp.Quit();
+            }
+        }
+
         public virtual void InitContextMenuStrip(ContextMenuStrip menu)
         {
             // An already filled menu is left as it is, so repeated calls do not add duplicate

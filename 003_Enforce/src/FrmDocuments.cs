@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Reflection;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 
 
 namespace Enforce

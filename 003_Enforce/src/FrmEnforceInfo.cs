@@ -55,7 +55,8 @@ namespace Enforce
             }
             DataTable TmpDepartments = new DataTable();
             TmpDepartments.TableName = "tmp";
-            TmpDepartments.Columns.Add("ID");
+            // Typed as int, so SelectedValue finds the 部门ID that Load assigns.
+            TmpDepartments.Columns.Add("ID", typeof(int));
             TmpDepartments.Columns.Add("NAME");
             // One entry per department-user row. Rows whose 部门ID is not found in 部门 are skipped.
             foreach (BLL.WebService.SysConfig.部门人员Row row in SysConfigInfo._currentDepartUsers)
@@ -163,8 +164,7 @@ namespace Enforce
                 erow.执法机构ID = SysConfigInfo.CurrentOrganID;
                 erow.执法机关 = SysConfigInfo.CurrentOrgan.机构名称;
 
-                // The ID column was added without a type, so it holds strings, and Convert.ToInt32
-                // parses the selected value.
+                // The ID column holds ints, so Convert.ToInt32 only unboxes the selected value.
                 erow.部门ID = Convert.ToInt32(this.cbb部门名称.SelectedValue);
                 erow.部门 = this.cbb部门名称.Text;
                 // Tag is either an int or the string "0". Convert.ToInt32 turns both into a

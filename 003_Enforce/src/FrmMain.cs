@@ -20,6 +20,10 @@ namespace Enforce
         private ToolStripButton btn手写签名;
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel lbl当前用户;
+        private ToolStripButton btn新建案件;
+        private ToolStripButton btn修改案件;
+        private ToolStripButton btn文书;
+        private DataGridView dgv案件;
 
         public FrmMain()
         {
@@ -29,6 +33,62 @@ namespace Enforce
         private void FrmMain_Load(object sender, EventArgs e)
         {
             this.lbl当前用户.Text = "当前用户：" + SysConfigInfo.CurrentUser.姓名 + "（" + SysConfigInfo.CurrentUser.类别 + "）    单位：" + SysConfigInfo.CurrentOrgan.机构名称;
+            // 本单位的案件读入EnforceInfo._enforcement，案件窗口和各文书都在其中查找案件
+            EnforceInfo._enforcement.案件.Clear();
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementsByOrganID(SysConfigInfo.CurrentOrganID));
+            EnforceInfo._enforcement.案件.AcceptChanges();
+            this.dgv案件.DataSource = EnforceInfo._enforcement.案件;
+        }
+
+        /// <summary>
+        /// 案件列表中选中的案件ID，没有选中时为0
+        /// </summary>
+        private int SelectedCaseID()
+        {
+            if (this.dgv案件.CurrentRow == null)
+            {
+                MessageBox.Show("请先选择案件！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
+            }
+            return (int)this.dgv案件.CurrentRow.Cells["案件ID"].Value;
+        }
+
+        private void btn新建案件_Click(object sender, EventArgs e)
+        {
+            using (FrmEnforceInfo frm = new FrmEnforceInfo())
+            {
+                frm.ID = SysConfigInfo._BnsSysConfig.GetCounter(EnforceInfo._enforcement.案件.TableName);
+                frm.ShowDialog();
+            }
+        }
+
+        private void btn修改案件_Click(object sender, EventArgs e)
+        {
+            int id = this.SelectedCaseID();
+            if (id == 0)
+            {
+                return;
+            }
+            using (FrmEnforceInfo frm = new FrmEnforceInfo())
+            {
+                frm.ID = id;
+                frm.SetReadonlyMode();
+                frm.ShowDialog();
+            }
+        }
+
+        private void btn文书_Click(object sender, EventArgs e)
+        {
+            int id = this.SelectedCaseID();
+            if (id == 0)
+            {
+                return;
+            }
+            using (FrmSelectStep frm = new FrmSelectStep())
+            {
+                frm.ID = id;
+                frm.ShowDialog();
+            }
         }
 
         private void btn客户端参数设置_Click(object sender, EventArgs e)
@@ -95,10 +155,14 @@ namespace Enforce
             this.btn手写签名 = new ToolStripButton();
             this.statusStrip1 = new StatusStrip();
             this.lbl当前用户 = new ToolStripStatusLabel();
+            this.btn新建案件 = new ToolStripButton();
+            this.btn修改案件 = new ToolStripButton();
+            this.btn文书 = new ToolStripButton();
+            this.dgv案件 = new DataGridView();
             this.toolStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             base.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn新建案件, this.btn修改案件, this.btn文书, new ToolStripSeparator(), this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
             this.toolStrip1.Name = "toolStrip1";
             this.btn客户端参数设置.Name = "btn客户端参数设置";
             this.btn客户端参数设置.Text = "客户端参数设置";
@@ -109,12 +173,35 @@ namespace Enforce
             this.btn手写签名.Name = "btn手写签名";
             this.btn手写签名.Text = "手写签名";
             this.btn手写签名.Click += new EventHandler(this.btn手写签名_Click);
+            this.btn新建案件.Name = "btn新建案件";
+            this.btn新建案件.Text = "新建案件";
+            this.btn新建案件.Click += new EventHandler(this.btn新建案件_Click);
+            this.btn修改案件.Name = "btn修改案件";
+            this.btn修改案件.Text = "修改案件";
+            this.btn修改案件.Click += new EventHandler(this.btn修改案件_Click);
+            this.btn文书.Name = "btn文书";
+            this.btn文书.Text = "文书";
+            this.btn文书.Click += new EventHandler(this.btn文书_Click);
+            this.dgv案件.Name = "dgv案件";
+            this.dgv案件.Dock = DockStyle.Fill;
+            this.dgv案件.AutoGenerateColumns = false;
+            this.dgv案件.AllowUserToAddRows = false;
+            this.dgv案件.ReadOnly = true;
+            this.dgv案件.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dgv案件.MultiSelect = false;
+            foreach (string column in new string[] { "案件ID", "顺序号", "案件名称", "当事人", "案由", "承办人1姓名", "承办人2姓名", "立案日期", "案件状态" })
+            {
+                this.dgv案件.Columns.Add(new DataGridViewTextBoxColumn { Name = column, DataPropertyName = column, HeaderText = column });
+            }
+            this.dgv案件.Columns["案件ID"].Visible = false;
+            this.dgv案件.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) this.btn修改案件_Click(s, e); };
             this.statusStrip1.Items.AddRange(new ToolStripItem[] { this.lbl当前用户 });
             this.statusStrip1.Name = "statusStrip1";
             this.lbl当前用户.Name = "lbl当前用户";
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(800, 560);
+            base.Controls.Add(this.dgv案件);
             base.Controls.Add(this.toolStrip1);
             base.Controls.Add(this.statusStrip1);
             base.Name = "FrmMain";

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Common;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 using BLL;
 
 namespace Enforce

@@ -42,6 +42,7 @@ namespace Server
             Directory.CreateDirectory(DataFolder);
             Store = new Store(DataFolder);
             services["StdService.asmx"] = new StdService(Store);
+            services["EnforceService.asmx"] = new EnforceService(Store);
             listener.Prefixes.Add(Prefix);
         }
 

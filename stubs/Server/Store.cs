@@ -7,18 +7,21 @@ namespace Server
     using System.Data;
     using System.IO;
     using System.Linq;
+    using BLL.EnfService;
     using BLL.WebService;
 
     public class Store
     {
         public readonly string Folder;
         public readonly SysConfig Sys;
+        public readonly Enforcement Enf;
         private readonly Dictionary<string, int> counters = new Dictionary<string, int>();
 
         public Store(string folder)
         {
             Folder = folder;
             Sys = Load<SysConfig>();
+            Enf = Load<Enforcement>();
             string file = Path.Combine(Folder, "Counters.txt");
             if (File.Exists(file))
                 foreach (string line in File.ReadAllLines(file))
