@@ -199,5 +199,29 @@ namespace Tests
             Assert.Equal("二〇一二年三月十五日", SysConfigInfo.Date2String(new DateTime(2012, 3, 15)));
             host.Stop();
         }
+
+        static string Signers(审批环节 step)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            Enforce.BaseUserControl.FillCheckUsersMenu(menu, step);
+            return string.Join(",", menu.Items.Cast<ToolStripItem>().Skip(3).Select(i => i.Name + i.Text));
+        }
+
+        [Fact]
+        public void SignerMenusListTheOfficersOfTheirStepsPermissionTable()
+        {
+            Server.Host host = Ui.StartServer();
+            SysConfigInfo._BnsSysConfig.Url = host.Prefix + "StdService.asmx";
+            SysConfigInfo._sysdb = SysConfigInfo._BnsSysConfig.LoadSysConfig();
+            host.Stop();
+            SysConfigInfo._sysdb.审核权限.Add审核权限Row(1, 2);
+            SysConfigInfo._sysdb.审批权限.Add审批权限Row(1, 3);
+            SysConfigInfo.SetCurrentUser(1);
+            Assert.Equal("1张明", Signers(审批环节.审核));
+            Assert.Equal("1张明", Signers(审批环节.承办部门负责人签名));
+            Assert.Equal("1张明,2李华", Signers(审批环节.法制审核));
+            Assert.Equal("1张明,3王强", Signers(审批环节.审批));
+            Assert.Equal("1张明,2李华,3王强", Signers(审批环节.发起人));
+        }
     }
 }
