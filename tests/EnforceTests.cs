@@ -70,7 +70,7 @@ namespace Tests
             }
         }
 
-        static Enforcement.案件Row NewCase(Server.Host host)
+        public static Enforcement.案件Row NewCase(Server.Host host)
         {
             Assert.Contains("保存成功！", RunCase(host, "btn新建案件", FillNewCase));
             return host.Store.Enf.案件.Cast<Enforcement.案件Row>().Single();

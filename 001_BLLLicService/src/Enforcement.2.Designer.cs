@@ -107,6 +107,46 @@ namespace BLL.EnfService {
             base.Tables.Add(this.table行政处罚强制执行申请书);
             this.table案件审核意见表 = new 案件审核意见表DataTable();
             base.Tables.Add(this.table案件审核意见表);
+            this.table行政处罚委托书 = new 行政处罚委托书DataTable();
+            base.Tables.Add(this.table行政处罚委托书);
+            this.table举报案件投诉登记表 = new 举报案件投诉登记表DataTable();
+            base.Tables.Add(this.table举报案件投诉登记表);
+            this.table调查询问通知书 = new 调查询问通知书DataTable();
+            base.Tables.Add(this.table调查询问通知书);
+            this.table现场检查勘验笔录 = new 现场检查勘验笔录DataTable();
+            base.Tables.Add(this.table现场检查勘验笔录);
+            this.table责令停止水事违法行为通知书 = new 责令停止水事违法行为通知书DataTable();
+            base.Tables.Add(this.table责令停止水事违法行为通知书);
+            this.table责令限期改正通知书 = new 责令限期改正通知书DataTable();
+            base.Tables.Add(this.table责令限期改正通知书);
+            this.table抽样取证审批表 = new 抽样取证审批表DataTable();
+            base.Tables.Add(this.table抽样取证审批表);
+            this.table抽样取证通知书 = new 抽样取证通知书DataTable();
+            base.Tables.Add(this.table抽样取证通知书);
+            this.table抽样取证物品处理通知书 = new 抽样取证物品处理通知书DataTable();
+            base.Tables.Add(this.table抽样取证物品处理通知书);
+            this.table先行登记保存证据审批表 = new 先行登记保存证据审批表DataTable();
+            base.Tables.Add(this.table先行登记保存证据审批表);
+            this.table先行登记保存证据通知书 = new 先行登记保存证据通知书DataTable();
+            base.Tables.Add(this.table先行登记保存证据通知书);
+            this.table先行登记保存证据物品处理通知书 = new 先行登记保存证据物品处理通知书DataTable();
+            base.Tables.Add(this.table先行登记保存证据物品处理通知书);
+            this.table重大复杂案件集体讨论笔录 = new 重大复杂案件集体讨论笔录DataTable();
+            base.Tables.Add(this.table重大复杂案件集体讨论笔录);
+            this.table行政处罚审批表 = new 行政处罚审批表DataTable();
+            base.Tables.Add(this.table行政处罚审批表);
+            this.table行政处罚听证告知书 = new 行政处罚听证告知书DataTable();
+            base.Tables.Add(this.table行政处罚听证告知书);
+            this.table行政处罚听证通知书 = new 行政处罚听证通知书DataTable();
+            base.Tables.Add(this.table行政处罚听证通知书);
+            this.table行政处罚听证笔录 = new 行政处罚听证笔录DataTable();
+            base.Tables.Add(this.table行政处罚听证笔录);
+            this.table不予行政处罚决定书 = new 不予行政处罚决定书DataTable();
+            base.Tables.Add(this.table不予行政处罚决定书);
+            this.table行政处罚延期分期缴纳罚款审批表 = new 行政处罚延期分期缴纳罚款审批表DataTable();
+            base.Tables.Add(this.table行政处罚延期分期缴纳罚款审批表);
+            this.table行政处罚案件结案审批表 = new 行政处罚案件结案审批表DataTable();
+            base.Tables.Add(this.table行政处罚案件结案审批表);
             this.relation案件_案件来源登记表 = new global::System.Data.DataRelation("案件_案件来源登记表", new global::System.Data.DataColumn[] {
                         this.table案件.案件IDColumn}, new global::System.Data.DataColumn[] {
                         this.table案件来源登记表.案件IDColumn}, false);
@@ -271,6 +311,74 @@ namespace BLL.EnfService {
                         this.table案件.案件IDColumn}, new global::System.Data.DataColumn[] {
                         this.table案件审核意见表.案件IDColumn}, false);
             this.Relations.Add(this.relation案件_案件审核意见表);
+            this.relation案件_现场检查勘验笔录 = new System.Data.DataRelation("案件_现场检查勘验笔录", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table现场检查勘验笔录.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_现场检查勘验笔录);
+            this.relation案件_责令停止水事违法行为通知书 = new System.Data.DataRelation("案件_责令停止水事违法行为通知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table责令停止水事违法行为通知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_责令停止水事违法行为通知书);
+            this.relation案件_责令限期改正通知书 = new System.Data.DataRelation("案件_责令限期改正通知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table责令限期改正通知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_责令限期改正通知书);
+            this.relation案件_抽样取证审批表 = new System.Data.DataRelation("案件_抽样取证审批表", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table抽样取证审批表.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_抽样取证审批表);
+            this.relation案件_抽样取证通知书 = new System.Data.DataRelation("案件_抽样取证通知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table抽样取证通知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_抽样取证通知书);
+            this.relation案件_抽样取证物品处理通知书 = new System.Data.DataRelation("案件_抽样取证物品处理通知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table抽样取证物品处理通知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_抽样取证物品处理通知书);
+            this.relation案件_先行登记保存证据审批表 = new System.Data.DataRelation("案件_先行登记保存证据审批表", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table先行登记保存证据审批表.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_先行登记保存证据审批表);
+            this.relation案件_先行登记保存证据通知书 = new System.Data.DataRelation("案件_先行登记保存证据通知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table先行登记保存证据通知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_先行登记保存证据通知书);
+            this.relation案件_先行登记保存证据物品处理通知书 = new System.Data.DataRelation("案件_先行登记保存证据物品处理通知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table先行登记保存证据物品处理通知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_先行登记保存证据物品处理通知书);
+            this.relation案件_重大复杂案件集体讨论笔录 = new System.Data.DataRelation("案件_重大复杂案件集体讨论笔录", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table重大复杂案件集体讨论笔录.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_重大复杂案件集体讨论笔录);
+            this.relation案件_行政处罚审批表 = new System.Data.DataRelation("案件_行政处罚审批表", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table行政处罚审批表.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_行政处罚审批表);
+            this.relation案件_行政处罚听证告知书 = new System.Data.DataRelation("案件_行政处罚听证告知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table行政处罚听证告知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_行政处罚听证告知书);
+            this.relation案件_行政处罚听证通知书 = new System.Data.DataRelation("案件_行政处罚听证通知书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table行政处罚听证通知书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_行政处罚听证通知书);
+            this.relation案件_行政处罚听证笔录 = new System.Data.DataRelation("案件_行政处罚听证笔录", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table行政处罚听证笔录.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_行政处罚听证笔录);
+            this.relation案件_不予行政处罚决定书 = new System.Data.DataRelation("案件_不予行政处罚决定书", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table不予行政处罚决定书.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_不予行政处罚决定书);
+            this.relation案件_行政处罚延期分期缴纳罚款审批表 = new System.Data.DataRelation("案件_行政处罚延期分期缴纳罚款审批表", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table行政处罚延期分期缴纳罚款审批表.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_行政处罚延期分期缴纳罚款审批表);
+            this.relation案件_行政处罚案件结案审批表 = new System.Data.DataRelation("案件_行政处罚案件结案审批表", new System.Data.DataColumn[] {
+                        this.table案件.案件IDColumn}, new System.Data.DataColumn[] {
+                        this.table行政处罚案件结案审批表.案件IDColumn}, false);
+            this.Relations.Add(this.relation案件_行政处罚案件结案审批表);
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

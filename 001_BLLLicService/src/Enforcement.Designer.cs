@@ -268,6 +268,126 @@ namespace BLL.EnfService {
                     this.table案件审核意见表.InitVars();
                 }
             }
+            this.table行政处罚委托书 = ((行政处罚委托书DataTable)(base.Tables["行政处罚委托书"]));
+            if ((initTable == true)) {
+                if ((this.table行政处罚委托书 != null)) {
+                    this.table行政处罚委托书.InitVars();
+                }
+            }
+            this.table举报案件投诉登记表 = ((举报案件投诉登记表DataTable)(base.Tables["举报案件投诉登记表"]));
+            if ((initTable == true)) {
+                if ((this.table举报案件投诉登记表 != null)) {
+                    this.table举报案件投诉登记表.InitVars();
+                }
+            }
+            this.table调查询问通知书 = ((调查询问通知书DataTable)(base.Tables["调查询问通知书"]));
+            if ((initTable == true)) {
+                if ((this.table调查询问通知书 != null)) {
+                    this.table调查询问通知书.InitVars();
+                }
+            }
+            this.table现场检查勘验笔录 = ((现场检查勘验笔录DataTable)(base.Tables["现场检查勘验笔录"]));
+            if ((initTable == true)) {
+                if ((this.table现场检查勘验笔录 != null)) {
+                    this.table现场检查勘验笔录.InitVars();
+                }
+            }
+            this.table责令停止水事违法行为通知书 = ((责令停止水事违法行为通知书DataTable)(base.Tables["责令停止水事违法行为通知书"]));
+            if ((initTable == true)) {
+                if ((this.table责令停止水事违法行为通知书 != null)) {
+                    this.table责令停止水事违法行为通知书.InitVars();
+                }
+            }
+            this.table责令限期改正通知书 = ((责令限期改正通知书DataTable)(base.Tables["责令限期改正通知书"]));
+            if ((initTable == true)) {
+                if ((this.table责令限期改正通知书 != null)) {
+                    this.table责令限期改正通知书.InitVars();
+                }
+            }
+            this.table抽样取证审批表 = ((抽样取证审批表DataTable)(base.Tables["抽样取证审批表"]));
+            if ((initTable == true)) {
+                if ((this.table抽样取证审批表 != null)) {
+                    this.table抽样取证审批表.InitVars();
+                }
+            }
+            this.table抽样取证通知书 = ((抽样取证通知书DataTable)(base.Tables["抽样取证通知书"]));
+            if ((initTable == true)) {
+                if ((this.table抽样取证通知书 != null)) {
+                    this.table抽样取证通知书.InitVars();
+                }
+            }
+            this.table抽样取证物品处理通知书 = ((抽样取证物品处理通知书DataTable)(base.Tables["抽样取证物品处理通知书"]));
+            if ((initTable == true)) {
+                if ((this.table抽样取证物品处理通知书 != null)) {
+                    this.table抽样取证物品处理通知书.InitVars();
+                }
+            }
+            this.table先行登记保存证据审批表 = ((先行登记保存证据审批表DataTable)(base.Tables["先行登记保存证据审批表"]));
+            if ((initTable == true)) {
+                if ((this.table先行登记保存证据审批表 != null)) {
+                    this.table先行登记保存证据审批表.InitVars();
+                }
+            }
+            this.table先行登记保存证据通知书 = ((先行登记保存证据通知书DataTable)(base.Tables["先行登记保存证据通知书"]));
+            if ((initTable == true)) {
+                if ((this.table先行登记保存证据通知书 != null)) {
+                    this.table先行登记保存证据通知书.InitVars();
+                }
+            }
+            this.table先行登记保存证据物品处理通知书 = ((先行登记保存证据物品处理通知书DataTable)(base.Tables["先行登记保存证据物品处理通知书"]));
+            if ((initTable == true)) {
+                if ((this.table先行登记保存证据物品处理通知书 != null)) {
+                    this.table先行登记保存证据物品处理通知书.InitVars();
+                }
+            }
+            this.table重大复杂案件集体讨论笔录 = ((重大复杂案件集体讨论笔录DataTable)(base.Tables["重大复杂案件集体讨论笔录"]));
+            if ((initTable == true)) {
+                if ((this.table重大复杂案件集体讨论笔录 != null)) {
+                    this.table重大复杂案件集体讨论笔录.InitVars();
+                }
+            }
+            this.table行政处罚审批表 = ((行政处罚审批表DataTable)(base.Tables["行政处罚审批表"]));
+            if ((initTable == true)) {
+                if ((this.table行政处罚审批表 != null)) {
+                    this.table行政处罚审批表.InitVars();
+                }
+            }
+            this.table行政处罚听证告知书 = ((行政处罚听证告知书DataTable)(base.Tables["行政处罚听证告知书"]));
+            if ((initTable == true)) {
+                if ((this.table行政处罚听证告知书 != null)) {
+                    this.table行政处罚听证告知书.InitVars();
+                }
+            }
+            this.table行政处罚听证通知书 = ((行政处罚听证通知书DataTable)(base.Tables["行政处罚听证通知书"]));
+            if ((initTable == true)) {
+                if ((this.table行政处罚听证通知书 != null)) {
+                    this.table行政处罚听证通知书.InitVars();
+                }
+            }
+            this.table行政处罚听证笔录 = ((行政处罚听证笔录DataTable)(base.Tables["行政处罚听证笔录"]));
+            if ((initTable == true)) {
+                if ((this.table行政处罚听证笔录 != null)) {
+                    this.table行政处罚听证笔录.InitVars();
+                }
+            }
+            this.table不予行政处罚决定书 = ((不予行政处罚决定书DataTable)(base.Tables["不予行政处罚决定书"]));
+            if ((initTable == true)) {
+                if ((this.table不予行政处罚决定书 != null)) {
+                    this.table不予行政处罚决定书.InitVars();
+                }
+            }
+            this.table行政处罚延期分期缴纳罚款审批表 = ((行政处罚延期分期缴纳罚款审批表DataTable)(base.Tables["行政处罚延期分期缴纳罚款审批表"]));
+            if ((initTable == true)) {
+                if ((this.table行政处罚延期分期缴纳罚款审批表 != null)) {
+                    this.table行政处罚延期分期缴纳罚款审批表.InitVars();
+                }
+            }
+            this.table行政处罚案件结案审批表 = ((行政处罚案件结案审批表DataTable)(base.Tables["行政处罚案件结案审批表"]));
+            if ((initTable == true)) {
+                if ((this.table行政处罚案件结案审批表 != null)) {
+                    this.table行政处罚案件结案审批表.InitVars();
+                }
+            }
             this.relation案件_案件来源登记表 = this.Relations["案件_案件来源登记表"];
             this.relation案件_立案审批表 = this.Relations["案件_立案审批表"];
             this.relation案件_涉嫌犯罪案件移送审批表 = this.Relations["案件_涉嫌犯罪案件移送审批表"];
@@ -309,6 +429,23 @@ namespace BLL.EnfService {
             this.relation案件_履行行政处罚决定催告书 = this.Relations["案件_履行行政处罚决定催告书"];
             this.relation案件_行政处罚强制执行申请书 = this.Relations["案件_行政处罚强制执行申请书"];
             this.relation案件_案件审核意见表 = this.Relations["案件_案件审核意见表"];
+            this.relation案件_现场检查勘验笔录 = this.Relations["案件_现场检查勘验笔录"];
+            this.relation案件_责令停止水事违法行为通知书 = this.Relations["案件_责令停止水事违法行为通知书"];
+            this.relation案件_责令限期改正通知书 = this.Relations["案件_责令限期改正通知书"];
+            this.relation案件_抽样取证审批表 = this.Relations["案件_抽样取证审批表"];
+            this.relation案件_抽样取证通知书 = this.Relations["案件_抽样取证通知书"];
+            this.relation案件_抽样取证物品处理通知书 = this.Relations["案件_抽样取证物品处理通知书"];
+            this.relation案件_先行登记保存证据审批表 = this.Relations["案件_先行登记保存证据审批表"];
+            this.relation案件_先行登记保存证据通知书 = this.Relations["案件_先行登记保存证据通知书"];
+            this.relation案件_先行登记保存证据物品处理通知书 = this.Relations["案件_先行登记保存证据物品处理通知书"];
+            this.relation案件_重大复杂案件集体讨论笔录 = this.Relations["案件_重大复杂案件集体讨论笔录"];
+            this.relation案件_行政处罚审批表 = this.Relations["案件_行政处罚审批表"];
+            this.relation案件_行政处罚听证告知书 = this.Relations["案件_行政处罚听证告知书"];
+            this.relation案件_行政处罚听证通知书 = this.Relations["案件_行政处罚听证通知书"];
+            this.relation案件_行政处罚听证笔录 = this.Relations["案件_行政处罚听证笔录"];
+            this.relation案件_不予行政处罚决定书 = this.Relations["案件_不予行政处罚决定书"];
+            this.relation案件_行政处罚延期分期缴纳罚款审批表 = this.Relations["案件_行政处罚延期分期缴纳罚款审批表"];
+            this.relation案件_行政处罚案件结案审批表 = this.Relations["案件_行政处罚案件结案审批表"];
         }
     }
 }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using System;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 using BLL;
 namespace Enforce
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
+using EnfService = BLL.EnfService;
 
 namespace Enforce
 {

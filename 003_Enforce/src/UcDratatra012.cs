@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using Enforce;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using BLL;
 namespace Enforce
 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Common;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using BLL;
 namespace Enforce
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Common;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using BLL;
 namespace Enforce
 {

@@ -9,7 +9,7 @@ using System.Diagnostics;
 using BLL;
 using Common;
 using BLL.WebService;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Core;
 using SysConfigApp.Properties;
