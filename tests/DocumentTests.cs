@@ -49,7 +49,7 @@ namespace Tests
         {
             Server.Host host = Ui.StartServer();
             EnforceTests.NewCase(host);
-            string[] buttons = { "btn004", "btn006", "btn007", "btn008", "btn009", "btn010", "btn011", "btn012", "btn013", "btn014", "btn016", "btn017", "btn018", "btn019", "btn021", "btn023", "btn025", "btn026", "btn027", "btn029", "btn030" };
+            string[] buttons = { "btn004", "btn005", "btn006", "btn007", "btn008", "btn009", "btn010", "btn011", "btn012", "btn013", "btn014", "btn015", "btn016", "btn017", "btn018", "btn019", "btn021", "btn023", "btn024", "btn025", "btn026", "btn027", "btn029", "btn030" };
             List<string> texts = OpenDocuments(host, buttons, f => Ui.ClickTool(f, "btn保存"));
             host.Stop();
             Assert.True(texts.Count >= buttons.Length);
@@ -58,22 +58,97 @@ namespace Tests
             Assert.Equal(1, host.Store.Enf.责令停止水事违法行为通知书.Count);
         }
 
+        static IEnumerable<TextBoxBase> Boxes(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is TextBoxBase) yield return (TextBoxBase)c;
+                foreach (TextBoxBase b in Boxes(c)) yield return b;
+            }
+        }
+
+        /// <summary>
+        /// Each document, filled in every box it lets the user edit, saves; reopened, it shows the
+        /// same values from the server. (017 shows the case's 违法事实, which it does not store.)
+        /// </summary>
         [Fact]
-        public void ApprovalFormIsSavedAndReopenedWithItsValues()
+        public void EachDocumentIsFilledSavedAndReopenedWithItsValues()
         {
             Server.Host host = Ui.StartServer();
-            int id = EnforceTests.NewCase(host).案件ID;
-            string[] btn004 = { "btn004" };
-            Assert.Contains("保存成功！", OpenDocuments(host, btn004, f =>
+            EnforceTests.NewCase(host);
+            string[] buttons = { "btn004", "btn005", "btn006", "btn007", "btn008", "btn009", "btn010", "btn011", "btn012", "btn013", "btn014", "btn015", "btn016", "btn017", "btn018", "btn019", "btn021", "btn023", "btn024", "btn025", "btn026", "btn027", "btn029", "btn030" };
+            foreach (string button in buttons)
             {
-                Ui.Find<RichTextBox>(f, "rtb案件简要情况").Text = "当事人未经批准擅自取水";
-                Ui.ClickTool(f, "btn保存");
-            }));
-            string reopened = null;
-            OpenDocuments(host, btn004, f => reopened = Ui.Find<RichTextBox>(f, "rtb案件简要情况").Text);
+                List<string> texts = OpenDocuments(host, new[] { button }, f =>
+                {
+                    foreach (TextBoxBase box in Boxes(f).Where(b => b.Enabled && !b.ReadOnly)) box.Text = "测" + box.Name;
+                    foreach (Control c in f.Controls.Find("cbb处置结果", true)) c.Text = "退还";
+                    Ui.ClickTool(f, "btn保存");
+                });
+                Assert.Equal(button + "保存成功！", button + string.Join("", texts));
+                string differing = null;
+                OpenDocuments(host, new[] { button }, f => differing = string.Join(",", Boxes(f)
+                    .Where(b => b.Enabled && !b.ReadOnly && b.Text != "测" + b.Name && b.Name != "rtb主要违法事实").Select(b => b.Name + "=" + b.Text)));
+                Assert.Equal(button, button + differing);
+            }
             host.Stop();
-            Assert.Equal("当事人未经批准擅自取水", reopened);
-            Assert.Equal("当事人未经批准擅自取水", host.Store.Enf.立案审批表.FindBy案件ID(id).案件简要情况);
+        }
+
+        /// <summary>
+        /// 案由范文 from the main window: the 案件简要情况 text of 立案审批表 for 案由 1, with
+        /// &lt;%当事人%&gt;, starts a new 立案审批表 of a case with that 案由 with the party's name.
+        /// </summary>
+        [Fact]
+        public void TemplateTextStartsANewDocumentWithTheCasesValues()
+        {
+            Server.Host host = Ui.StartServer();
+            List<string> texts = Ui.RunProgram(host, f =>
+            {
+                if (f is Enforce.FrmMain)
+                {
+                    Ui.ClickTool(f, "btn案由范文");
+                    f.Close();
+                }
+                else if (f is Enforce.FrmSelectCaseReason)
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(f, "dgv案由");
+                    int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["案由ID"].Value == 1).Index;
+                    EnforceTests.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
+                }
+                else if (f is Enforce.FrmEditTemplate)
+                {
+                    Ui.Find<RichTextBox>(f, "rtb案件简要情况").Text = "<%当事人%>未经批准擅自取水";
+                    Ui.ClickTool(f, "btnSave");
+                    f.Close();
+                }
+            });
+            Assert.Contains("保存成功！", texts);
+            EnforceTests.NewCase(host);
+            string text = null;
+            OpenDocuments(host, new[] { "btn004" }, f => text = Ui.Find<RichTextBox>(f, "rtb案件简要情况").Text);
+            host.Stop();
+            Assert.Equal("赵六未经批准擅自取水", text);
+        }
+
+        /// <summary>A signer menu of 立案审批表 lists the officers the user may sign for; a click fills the signer.</summary>
+        [Fact]
+        public void SignerMenuListsTheGivenOfficersAndFillsTheSigner()
+        {
+            Server.Host host = Ui.StartServer();
+            EnforceTests.NewCase(host);
+            host.Store.Sys.承办部门审核权限.Add承办部门审核权限Row(1, 2);
+            host.Store.Sys.AcceptChanges();
+            string names = null, signer = null;
+            OpenDocuments(host, new[] { "btn004" }, f =>
+            {
+                ContextMenuStrip menu = Ui.Find<TextBox>(f, "tbx承办机构负责人签名").ContextMenuStrip;
+                names = string.Join(",", menu.Items.Cast<ToolStripItem>().Skip(3).Select(i => i.Text));
+                EnforceTests.Raise(menu, "OnItemClicked", new ToolStripItemClickedEventArgs(menu.Items[4]));
+                signer = Ui.Find<TextBox>(f, "tbx承办机构负责人签名").Text;
+            });
+            host.Stop();
+            Assert.Equal("张明,李华", names);
+            Assert.Equal("李华", signer);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
         }
 
-        static void Raise(Control control, string method, object args)
+        public static void Raise(Control control, string method, object args)
         {
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(control, new[] { args });
         }

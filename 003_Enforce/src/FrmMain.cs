@@ -4,6 +4,7 @@ namespace Enforce
     using BLL.WebService;
     using SysConfigApp;
     using System;
+    using System.Data;
     using System.Drawing;
     using System.IO;
     using System.Net;
@@ -24,6 +25,9 @@ namespace Enforce
         private ToolStripButton btn修改案件;
         private ToolStripButton btn文书;
         private DataGridView dgv案件;
+        private ToolStripButton btn现场照片;
+        private ToolStripDropDownButton btn独立文书;
+        private ToolStripButton btn案由范文;
 
         public FrmMain()
         {
@@ -74,6 +78,80 @@ namespace Enforce
                 frm.ID = id;
                 frm.SetReadonlyMode();
                 frm.ShowDialog();
+            }
+        }
+
+        private void btn现场照片_Click(object sender, EventArgs e)
+        {
+            int id = this.SelectedCaseID();
+            if (id != 0)
+            {
+                this.OpenDocument(98, id);
+            }
+        }
+
+        /// <summary>
+        /// 不属于案件的文书（行政处罚委托书、举报案件投诉登记表、调查询问通知书、当场行政处罚决定书）：
+        /// 新建一份，或打开本单位已有的一份
+        /// </summary>
+        private void btn独立文书_DropDownOpening(object sender, EventArgs e)
+        {
+            this.btn独立文书.DropDownItems.Clear();
+            foreach (int 文书ID in new int[] { 1, 2, 3, 31 })
+            {
+                DataTable dt;
+                switch (文书ID)
+                {
+                    case 1: dt = EnforceInfo._BnsEnforcement.Load001ByOrganID(SysConfigInfo.CurrentOrganID); break;
+                    case 2: dt = EnforceInfo._BnsEnforcement.Load002ByOrganID(SysConfigInfo.CurrentOrganID); break;
+                    case 3: dt = EnforceInfo._BnsEnforcement.Load003ByOrganID(SysConfigInfo.CurrentOrganID); break;
+                    default: dt = EnforceInfo._BnsEnforcement.Load031ByOrganID(SysConfigInfo.CurrentOrganID); break;
+                }
+                ToolStripMenuItem item = new ToolStripMenuItem(dt.TableName) { Name = "文书" + 文书ID };
+                int id = 文书ID;
+                item.DropDownItems.Add("新建", null, (s, a) => this.OpenDocument(id, 0));
+                foreach (DataRow row in dt.Rows)
+                {
+                    int objectID = (int)row[dt.TableName + "ID"];
+                    string text = "编号" + objectID + (dt.Columns.Contains("文号") ? "  " + row["文号"] : "");
+                    item.DropDownItems.Add(text, null, (s, a) => this.OpenDocument(id, objectID));
+                }
+                this.btn独立文书.DropDownItems.Add(item);
+            }
+        }
+
+        /// <summary>
+        /// 打开文书：objectID为案件ID，独立文书为其自身的ID（0为新建）
+        /// </summary>
+        private void OpenDocument(int 文书ID, int objectID)
+        {
+            SysConfig.功能Row fr = (SysConfig.功能Row)SysConfigInfo._sysdb.功能.Select("文书ID = " + 文书ID)[0];
+            if (!SysConfigInfo.IsHaveFuncRight(fr.功能ID))
+            {
+                return;
+            }
+            using (FrmDocuments frm = new FrmDocuments())
+            {
+                frm.EnforcementID = objectID;
+                frm.Text = fr.显示文本;
+                frm.dr文书模板 = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(fr.功能ID, SysConfigInfo._fileformat.ToString());
+                frm.ShowDialog();
+            }
+        }
+
+        private void btn案由范文_Click(object sender, EventArgs e)
+        {
+            using (FrmSelectCaseReason frm = new FrmSelectCaseReason())
+            {
+                if (frm.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                using (FrmEditTemplate frmEdit = new FrmEditTemplate())
+                {
+                    frmEdit.dr案由 = SysConfigInfo._sysdb.案由.FindBy案由ID(frm.CaseReasonID);
+                    frmEdit.ShowDialog();
+                }
             }
         }
 
@@ -159,10 +237,13 @@ namespace Enforce
             this.btn修改案件 = new ToolStripButton();
             this.btn文书 = new ToolStripButton();
             this.dgv案件 = new DataGridView();
+            this.btn现场照片 = new ToolStripButton();
+            this.btn独立文书 = new ToolStripDropDownButton();
+            this.btn案由范文 = new ToolStripButton();
             this.toolStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             base.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn新建案件, this.btn修改案件, this.btn文书, new ToolStripSeparator(), this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn新建案件, this.btn修改案件, this.btn文书, this.btn现场照片, this.btn独立文书, new ToolStripSeparator(), this.btn案由范文, this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
             this.toolStrip1.Name = "toolStrip1";
             this.btn客户端参数设置.Name = "btn客户端参数设置";
             this.btn客户端参数设置.Text = "客户端参数设置";
@@ -182,6 +263,16 @@ namespace Enforce
             this.btn文书.Name = "btn文书";
             this.btn文书.Text = "文书";
             this.btn文书.Click += new EventHandler(this.btn文书_Click);
+            this.btn现场照片.Name = "btn现场照片";
+            this.btn现场照片.Text = "现场照片";
+            this.btn现场照片.Click += new EventHandler(this.btn现场照片_Click);
+            this.btn独立文书.Name = "btn独立文书";
+            this.btn独立文书.Text = "独立文书";
+            this.btn独立文书.DropDownItems.Add("-");
+            this.btn独立文书.DropDownOpening += new EventHandler(this.btn独立文书_DropDownOpening);
+            this.btn案由范文.Name = "btn案由范文";
+            this.btn案由范文.Text = "案由范文";
+            this.btn案由范文.Click += new EventHandler(this.btn案由范文_Click);
             this.dgv案件.Name = "dgv案件";
             this.dgv案件.Dock = DockStyle.Fill;
             this.dgv案件.AutoGenerateColumns = false;

@@ -135,6 +135,8 @@ namespace Enforce
             rtb检查勘验记录.Text = bn.检查勘验记录;
             dtp被检查勘验人签名日期.Value = bn.被检查勘验人签名日期;
             dtp检查勘验人签名日期.Value = bn.检查勘验人签名日期;
+            tbx见证人.Text = bn.见证人;
+            tbx见证人身份证号码.Text = bn.见证人身份证号码;
             dtp见证人签名日期.Value = bn.见证人签名日期;
             dtp记录人签名日期.Value = bn.记录人签名日期;
         }

@@ -14,13 +14,14 @@ namespace Server
         }
 
         /// <summary>
-        /// The rows of the stored table whose primary key (案件ID, or a stand-alone document's own ID) is id.
+        /// The rows of the stored table whose column (by default the primary key: 案件ID, or a
+        /// stand-alone document's own ID) is id.
         /// </summary>
-        private T Load<T>(T table, int id) where T : DataTable
+        private T Load<T>(T table, int id, string column = null) where T : DataTable
         {
             T dt = (T)table.Clone();
             lock (store)
-                foreach (DataRow row in table.Select(table.PrimaryKey[0].ColumnName + " = " + id))
+                foreach (DataRow row in table.Select((column ?? table.PrimaryKey[0].ColumnName) + " = " + id))
                     dt.ImportRow(row);
             return dt;
         }
@@ -30,11 +31,7 @@ namespace Server
         /// </summary>
         public Enforcement.案件DataTable LoadEnforcementsByOrganID(int 执法机构ID)
         {
-            Enforcement.案件DataTable dt = new Enforcement.案件DataTable();
-            lock (store)
-                foreach (DataRow row in store.Enf.案件.Select("执法机构ID = " + 执法机构ID))
-                    dt.ImportRow(row);
-            return dt;
+            return Load(store.Enf.案件, 执法机构ID, "执法机构ID");
         }
 
         public Enforcement.案件DataTable LoadEnforcementByID(int id)
@@ -47,6 +44,14 @@ namespace Server
             return store.Save(store.Enf, () => Store.Apply(store.Enf.案件, dt));
         }
 
+        /// <summary>
+        /// 执法机构的全部行政处罚委托书
+        /// </summary>
+        public Enforcement.行政处罚委托书DataTable Load001ByOrganID(int 执法机构ID)
+        {
+            return Load(store.Enf.行政处罚委托书, 执法机构ID, "执法机构ID");
+        }
+
         public Enforcement.行政处罚委托书DataTable Load001ByID(int id)
         {
             return Load(store.Enf.行政处罚委托书, id);
@@ -57,6 +62,14 @@ namespace Server
             return store.Save(store.Enf, () => Store.Apply(store.Enf.行政处罚委托书, dt));
         }
 
+        /// <summary>
+        /// 执法机构的全部举报案件投诉登记表
+        /// </summary>
+        public Enforcement.举报案件投诉登记表DataTable Load002ByOrganID(int 执法机构ID)
+        {
+            return Load(store.Enf.举报案件投诉登记表, 执法机构ID, "执法机构ID");
+        }
+
         public Enforcement.举报案件投诉登记表DataTable Load002ByID(int id)
         {
             return Load(store.Enf.举报案件投诉登记表, id);
@@ -65,6 +78,14 @@ namespace Server
         public string Save002(Enforcement.举报案件投诉登记表DataTable dt)
         {
             return store.Save(store.Enf, () => Store.Apply(store.Enf.举报案件投诉登记表, dt));
+        }
+
+        /// <summary>
+        /// 执法机构的全部调查询问通知书
+        /// </summary>
+        public Enforcement.调查询问通知书DataTable Load003ByOrganID(int 执法机构ID)
+        {
+            return Load(store.Enf.调查询问通知书, 执法机构ID, "执法机构ID");
         }
 
         public Enforcement.调查询问通知书DataTable Load003ByID(int id)
@@ -85,6 +106,16 @@ namespace Server
         public string Save004(Enforcement.立案审批表DataTable dt)
         {
             return store.Save(store.Enf, () => Store.Apply(store.Enf.立案审批表, dt));
+        }
+
+        public Enforcement.询问调查笔录DataTable Load005ByID(int id)
+        {
+            return Load(store.Enf.询问调查笔录, id);
+        }
+
+        public string Save005(Enforcement.询问调查笔录DataTable dt)
+        {
+            return store.Save(store.Enf, () => Store.Apply(store.Enf.询问调查笔录, dt));
         }
 
         public Enforcement.现场检查勘验笔录DataTable Load006ByID(int id)
@@ -177,6 +208,16 @@ namespace Server
             return store.Save(store.Enf, () => Store.Apply(store.Enf.先行登记保存证据物品处理通知书, dt));
         }
 
+        public Enforcement.案件调查终结报告DataTable Load015ByID(int id)
+        {
+            return Load(store.Enf.案件调查终结报告, id);
+        }
+
+        public string Save015(Enforcement.案件调查终结报告DataTable dt)
+        {
+            return store.Save(store.Enf, () => Store.Apply(store.Enf.案件调查终结报告, dt));
+        }
+
         public Enforcement.重大复杂案件集体讨论笔录DataTable Load016ByID(int id)
         {
             return Load(store.Enf.重大复杂案件集体讨论笔录, id);
@@ -247,6 +288,16 @@ namespace Server
             return store.Save(store.Enf, () => Store.Apply(store.Enf.陈述申辩笔录, dt));
         }
 
+        public Enforcement.案件移送书DataTable Load024ByID(int id)
+        {
+            return Load(store.Enf.案件移送书, id);
+        }
+
+        public string Save024(Enforcement.案件移送书DataTable dt)
+        {
+            return store.Save(store.Enf, () => Store.Apply(store.Enf.案件移送书, dt));
+        }
+
         public Enforcement.行政处罚决定审批表DataTable Load025ByID(int id)
         {
             return Load(store.Enf.行政处罚决定审批表, id);
@@ -295,6 +346,14 @@ namespace Server
         public string Save030(Enforcement.行政处罚案件结案审批表DataTable dt)
         {
             return store.Save(store.Enf, () => Store.Apply(store.Enf.行政处罚案件结案审批表, dt));
+        }
+
+        /// <summary>
+        /// 执法机构的全部当场行政处罚决定书
+        /// </summary>
+        public Enforcement.当场行政处罚决定书DataTable Load031ByOrganID(int 执法机构ID)
+        {
+            return Load(store.Enf.当场行政处罚决定书, 执法机构ID, "执法机构ID");
         }
 
         public Enforcement.当场行政处罚决定书DataTable Load031ByID(int id)

@@ -32,6 +32,12 @@ namespace BLL.EnfService {
             return ((string)(results[0]));
         }
 
+        [SoapDocumentMethod("http://tempuri.org/Load001ByOrganID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Enforcement.行政处罚委托书DataTable Load001ByOrganID(int 执法机构ID) {
+            object[] results = this.Invoke("Load001ByOrganID", new object[] { 执法机构ID });
+            return ((Enforcement.行政处罚委托书DataTable)(results[0]));
+        }
+
         [SoapDocumentMethod("http://tempuri.org/Load001ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public Enforcement.行政处罚委托书DataTable Load001ByID(int id) {
             object[] results = this.Invoke("Load001ByID", new object[] { id });
@@ -44,6 +50,12 @@ namespace BLL.EnfService {
             return ((string)(results[0]));
         }
 
+        [SoapDocumentMethod("http://tempuri.org/Load002ByOrganID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Enforcement.举报案件投诉登记表DataTable Load002ByOrganID(int 执法机构ID) {
+            object[] results = this.Invoke("Load002ByOrganID", new object[] { 执法机构ID });
+            return ((Enforcement.举报案件投诉登记表DataTable)(results[0]));
+        }
+
         [SoapDocumentMethod("http://tempuri.org/Load002ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public Enforcement.举报案件投诉登记表DataTable Load002ByID(int id) {
             object[] results = this.Invoke("Load002ByID", new object[] { id });
@@ -54,6 +66,12 @@ namespace BLL.EnfService {
         public string Save002(Enforcement.举报案件投诉登记表DataTable dt) {
             object[] results = this.Invoke("Save002", new object[] { dt });
             return ((string)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/Load003ByOrganID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Enforcement.调查询问通知书DataTable Load003ByOrganID(int 执法机构ID) {
+            object[] results = this.Invoke("Load003ByOrganID", new object[] { 执法机构ID });
+            return ((Enforcement.调查询问通知书DataTable)(results[0]));
         }
 
         [SoapDocumentMethod("http://tempuri.org/Load003ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
@@ -77,6 +95,18 @@ namespace BLL.EnfService {
         [SoapDocumentMethod("http://tempuri.org/Save004", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public string Save004(Enforcement.立案审批表DataTable dt) {
             object[] results = this.Invoke("Save004", new object[] { dt });
+            return ((string)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/Load005ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Enforcement.询问调查笔录DataTable Load005ByID(int id) {
+            object[] results = this.Invoke("Load005ByID", new object[] { id });
+            return ((Enforcement.询问调查笔录DataTable)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/Save005", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string Save005(Enforcement.询问调查笔录DataTable dt) {
+            object[] results = this.Invoke("Save005", new object[] { dt });
             return ((string)(results[0]));
         }
 
@@ -188,6 +218,18 @@ namespace BLL.EnfService {
             return ((string)(results[0]));
         }
 
+        [SoapDocumentMethod("http://tempuri.org/Load015ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Enforcement.案件调查终结报告DataTable Load015ByID(int id) {
+            object[] results = this.Invoke("Load015ByID", new object[] { id });
+            return ((Enforcement.案件调查终结报告DataTable)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/Save015", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string Save015(Enforcement.案件调查终结报告DataTable dt) {
+            object[] results = this.Invoke("Save015", new object[] { dt });
+            return ((string)(results[0]));
+        }
+
         [SoapDocumentMethod("http://tempuri.org/Load016ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public Enforcement.重大复杂案件集体讨论笔录DataTable Load016ByID(int id) {
             object[] results = this.Invoke("Load016ByID", new object[] { id });
@@ -272,6 +314,18 @@ namespace BLL.EnfService {
             return ((string)(results[0]));
         }
 
+        [SoapDocumentMethod("http://tempuri.org/Load024ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Enforcement.案件移送书DataTable Load024ByID(int id) {
+            object[] results = this.Invoke("Load024ByID", new object[] { id });
+            return ((Enforcement.案件移送书DataTable)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/Save024", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public string Save024(Enforcement.案件移送书DataTable dt) {
+            object[] results = this.Invoke("Save024", new object[] { dt });
+            return ((string)(results[0]));
+        }
+
         [SoapDocumentMethod("http://tempuri.org/Load025ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public Enforcement.行政处罚决定审批表DataTable Load025ByID(int id) {
             object[] results = this.Invoke("Load025ByID", new object[] { id });
@@ -330,6 +384,12 @@ namespace BLL.EnfService {
         public string Save030(Enforcement.行政处罚案件结案审批表DataTable dt) {
             object[] results = this.Invoke("Save030", new object[] { dt });
             return ((string)(results[0]));
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/Load031ByOrganID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public Enforcement.当场行政处罚决定书DataTable Load031ByOrganID(int 执法机构ID) {
+            object[] results = this.Invoke("Load031ByOrganID", new object[] { 执法机构ID });
+            return ((Enforcement.当场行政处罚决定书DataTable)(results[0]));
         }
 
         [SoapDocumentMethod("http://tempuri.org/Load031ByID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]

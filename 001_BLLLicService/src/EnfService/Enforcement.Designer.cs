@@ -26158,6 +26158,22 @@ namespace BLL.EnfService {
 
             private System.Data.DataColumn column案件ID;
 
+            private System.Data.DataColumn column起始时间;
+
+            private System.Data.DataColumn column截止时间;
+
+            private System.Data.DataColumn column询问地点;
+
+            private System.Data.DataColumn column被询问人;
+
+            private System.Data.DataColumn column询问人;
+
+            private System.Data.DataColumn column记录人;
+
+            private System.Data.DataColumn column询问内容;
+
+            private System.Data.DataColumn column被询问人签名日期;
+
             public 询问调查笔录DataTable() :
                     base("询问调查笔录") {
                 this.InitClass();
@@ -26197,6 +26213,54 @@ namespace BLL.EnfService {
                 }
             }
 
+            public System.Data.DataColumn 起始时间Column {
+                get {
+                    return this.column起始时间;
+                }
+            }
+
+            public System.Data.DataColumn 截止时间Column {
+                get {
+                    return this.column截止时间;
+                }
+            }
+
+            public System.Data.DataColumn 询问地点Column {
+                get {
+                    return this.column询问地点;
+                }
+            }
+
+            public System.Data.DataColumn 被询问人Column {
+                get {
+                    return this.column被询问人;
+                }
+            }
+
+            public System.Data.DataColumn 询问人Column {
+                get {
+                    return this.column询问人;
+                }
+            }
+
+            public System.Data.DataColumn 记录人Column {
+                get {
+                    return this.column记录人;
+                }
+            }
+
+            public System.Data.DataColumn 询问内容Column {
+                get {
+                    return this.column询问内容;
+                }
+            }
+
+            public System.Data.DataColumn 被询问人签名日期Column {
+                get {
+                    return this.column被询问人签名日期;
+                }
+            }
+
             public 询问调查笔录Row this[int index] {
                 get {
                     return ((询问调查笔录Row)(this.Rows[index]));
@@ -26215,12 +26279,25 @@ namespace BLL.EnfService {
                 this.Rows.Add(row);
             }
 
-            public 询问调查笔录Row Add询问调查笔录Row(案件Row parent案件RowBy案件_询问调查笔录) {
+            public 询问调查笔录Row Add询问调查笔录Row(案件Row parent案件RowBy案件_询问调查笔录, System.DateTime 起始时间, System.DateTime 截止时间, string 询问地点, string 被询问人, string 询问人, string 记录人, string 询问内容, System.DateTime 被询问人签名日期) {
                 询问调查笔录Row row询问调查笔录Row = ((询问调查笔录Row)(this.NewRow()));
                 row询问调查笔录Row.ItemArray = new object[] {
-                        parent案件RowBy案件_询问调查笔录[0]};
+                        parent案件RowBy案件_询问调查笔录[0],
+                        起始时间,
+                        截止时间,
+                        询问地点,
+                        被询问人,
+                        询问人,
+                        记录人,
+                        询问内容,
+                        被询问人签名日期};
                 this.Rows.Add(row询问调查笔录Row);
                 return row询问调查笔录Row;
+            }
+
+            public 询问调查笔录Row FindBy案件ID(int 案件ID) {
+                return ((询问调查笔录Row)(this.Rows.Find(new object[] {
+                            案件ID})));
             }
 
             public System.Collections.IEnumerator GetEnumerator() {
@@ -26239,11 +26316,39 @@ namespace BLL.EnfService {
 
             internal void InitVars() {
                 this.column案件ID = this.Columns["案件ID"];
+                this.column起始时间 = this.Columns["起始时间"];
+                this.column截止时间 = this.Columns["截止时间"];
+                this.column询问地点 = this.Columns["询问地点"];
+                this.column被询问人 = this.Columns["被询问人"];
+                this.column询问人 = this.Columns["询问人"];
+                this.column记录人 = this.Columns["记录人"];
+                this.column询问内容 = this.Columns["询问内容"];
+                this.column被询问人签名日期 = this.Columns["被询问人签名日期"];
             }
 
             private void InitClass() {
                 this.column案件ID = new System.Data.DataColumn("案件ID", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.column案件ID);
+                this.column起始时间 = new System.Data.DataColumn("起始时间", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column起始时间);
+                this.column截止时间 = new System.Data.DataColumn("截止时间", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column截止时间);
+                this.column询问地点 = new System.Data.DataColumn("询问地点", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column询问地点);
+                this.column被询问人 = new System.Data.DataColumn("被询问人", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column被询问人);
+                this.column询问人 = new System.Data.DataColumn("询问人", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column询问人);
+                this.column记录人 = new System.Data.DataColumn("记录人", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column记录人);
+                this.column询问内容 = new System.Data.DataColumn("询问内容", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column询问内容);
+                this.column被询问人签名日期 = new System.Data.DataColumn("被询问人签名日期", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column被询问人签名日期);
+                this.Constraints.Add(new System.Data.UniqueConstraint("询问调查笔录_PK", new System.Data.DataColumn[] {
+                                this.column案件ID}, true));
+                this.column案件ID.AllowDBNull = false;
+                this.column案件ID.Unique = true;
             }
 
             public 询问调查笔录Row New询问调查笔录Row() {
@@ -26303,15 +26408,122 @@ namespace BLL.EnfService {
 
             public int 案件ID {
                 get {
+                    return ((int)(this[this.table询问调查笔录.案件IDColumn]));
+                }
+                set {
+                    this[this.table询问调查笔录.案件IDColumn] = value;
+                }
+            }
+
+            public System.DateTime 起始时间 {
+                get {
                     try {
-                        return ((int)(this[this.table询问调查笔录.案件IDColumn]));
+                        return ((System.DateTime)(this[this.table询问调查笔录.起始时间Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
                     }
                 }
                 set {
-                    this[this.table询问调查笔录.案件IDColumn] = value;
+                    this[this.table询问调查笔录.起始时间Column] = value;
+                }
+            }
+
+            public System.DateTime 截止时间 {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.table询问调查笔录.截止时间Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table询问调查笔录.截止时间Column] = value;
+                }
+            }
+
+            public string 询问地点 {
+                get {
+                    try {
+                        return ((string)(this[this.table询问调查笔录.询问地点Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table询问调查笔录.询问地点Column] = value;
+                }
+            }
+
+            public string 被询问人 {
+                get {
+                    try {
+                        return ((string)(this[this.table询问调查笔录.被询问人Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table询问调查笔录.被询问人Column] = value;
+                }
+            }
+
+            public string 询问人 {
+                get {
+                    try {
+                        return ((string)(this[this.table询问调查笔录.询问人Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table询问调查笔录.询问人Column] = value;
+                }
+            }
+
+            public string 记录人 {
+                get {
+                    try {
+                        return ((string)(this[this.table询问调查笔录.记录人Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table询问调查笔录.记录人Column] = value;
+                }
+            }
+
+            public string 询问内容 {
+                get {
+                    try {
+                        return ((string)(this[this.table询问调查笔录.询问内容Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table询问调查笔录.询问内容Column] = value;
+                }
+            }
+
+            public System.DateTime 被询问人签名日期 {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.table询问调查笔录.被询问人签名日期Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table询问调查笔录.被询问人签名日期Column] = value;
                 }
             }
 
@@ -26324,12 +26536,68 @@ namespace BLL.EnfService {
                 }
             }
 
-            public bool Is案件IDNull() {
-                return this.IsNull(this.table询问调查笔录.案件IDColumn);
+            public bool Is起始时间Null() {
+                return this.IsNull(this.table询问调查笔录.起始时间Column);
             }
 
-            public void Set案件IDNull() {
-                this[this.table询问调查笔录.案件IDColumn] = System.Convert.DBNull;
+            public void Set起始时间Null() {
+                this[this.table询问调查笔录.起始时间Column] = System.Convert.DBNull;
+            }
+
+            public bool Is截止时间Null() {
+                return this.IsNull(this.table询问调查笔录.截止时间Column);
+            }
+
+            public void Set截止时间Null() {
+                this[this.table询问调查笔录.截止时间Column] = System.Convert.DBNull;
+            }
+
+            public bool Is询问地点Null() {
+                return this.IsNull(this.table询问调查笔录.询问地点Column);
+            }
+
+            public void Set询问地点Null() {
+                this[this.table询问调查笔录.询问地点Column] = System.Convert.DBNull;
+            }
+
+            public bool Is被询问人Null() {
+                return this.IsNull(this.table询问调查笔录.被询问人Column);
+            }
+
+            public void Set被询问人Null() {
+                this[this.table询问调查笔录.被询问人Column] = System.Convert.DBNull;
+            }
+
+            public bool Is询问人Null() {
+                return this.IsNull(this.table询问调查笔录.询问人Column);
+            }
+
+            public void Set询问人Null() {
+                this[this.table询问调查笔录.询问人Column] = System.Convert.DBNull;
+            }
+
+            public bool Is记录人Null() {
+                return this.IsNull(this.table询问调查笔录.记录人Column);
+            }
+
+            public void Set记录人Null() {
+                this[this.table询问调查笔录.记录人Column] = System.Convert.DBNull;
+            }
+
+            public bool Is询问内容Null() {
+                return this.IsNull(this.table询问调查笔录.询问内容Column);
+            }
+
+            public void Set询问内容Null() {
+                this[this.table询问调查笔录.询问内容Column] = System.Convert.DBNull;
+            }
+
+            public bool Is被询问人签名日期Null() {
+                return this.IsNull(this.table询问调查笔录.被询问人签名日期Column);
+            }
+
+            public void Set被询问人签名日期Null() {
+                this[this.table询问调查笔录.被询问人签名日期Column] = System.Convert.DBNull;
             }
         }
 
@@ -26570,6 +26838,14 @@ namespace BLL.EnfService {
 
             private System.Data.DataColumn column案件ID;
 
+            private System.Data.DataColumn column调查经过;
+
+            private System.Data.DataColumn column违法事实;
+
+            private System.Data.DataColumn column处理意见;
+
+            private System.Data.DataColumn column承办人签名日期;
+
             public 案件调查终结报告DataTable() :
                     base("案件调查终结报告") {
                 this.InitClass();
@@ -26609,6 +26885,30 @@ namespace BLL.EnfService {
                 }
             }
 
+            public System.Data.DataColumn 调查经过Column {
+                get {
+                    return this.column调查经过;
+                }
+            }
+
+            public System.Data.DataColumn 违法事实Column {
+                get {
+                    return this.column违法事实;
+                }
+            }
+
+            public System.Data.DataColumn 处理意见Column {
+                get {
+                    return this.column处理意见;
+                }
+            }
+
+            public System.Data.DataColumn 承办人签名日期Column {
+                get {
+                    return this.column承办人签名日期;
+                }
+            }
+
             public 案件调查终结报告Row this[int index] {
                 get {
                     return ((案件调查终结报告Row)(this.Rows[index]));
@@ -26627,12 +26927,21 @@ namespace BLL.EnfService {
                 this.Rows.Add(row);
             }
 
-            public 案件调查终结报告Row Add案件调查终结报告Row(案件Row parent案件RowBy案件_案件调查终结报告) {
+            public 案件调查终结报告Row Add案件调查终结报告Row(案件Row parent案件RowBy案件_案件调查终结报告, string 调查经过, string 违法事实, string 处理意见, System.DateTime 承办人签名日期) {
                 案件调查终结报告Row row案件调查终结报告Row = ((案件调查终结报告Row)(this.NewRow()));
                 row案件调查终结报告Row.ItemArray = new object[] {
-                        parent案件RowBy案件_案件调查终结报告[0]};
+                        parent案件RowBy案件_案件调查终结报告[0],
+                        调查经过,
+                        违法事实,
+                        处理意见,
+                        承办人签名日期};
                 this.Rows.Add(row案件调查终结报告Row);
                 return row案件调查终结报告Row;
+            }
+
+            public 案件调查终结报告Row FindBy案件ID(int 案件ID) {
+                return ((案件调查终结报告Row)(this.Rows.Find(new object[] {
+                            案件ID})));
             }
 
             public System.Collections.IEnumerator GetEnumerator() {
@@ -26651,11 +26960,27 @@ namespace BLL.EnfService {
 
             internal void InitVars() {
                 this.column案件ID = this.Columns["案件ID"];
+                this.column调查经过 = this.Columns["调查经过"];
+                this.column违法事实 = this.Columns["违法事实"];
+                this.column处理意见 = this.Columns["处理意见"];
+                this.column承办人签名日期 = this.Columns["承办人签名日期"];
             }
 
             private void InitClass() {
                 this.column案件ID = new System.Data.DataColumn("案件ID", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.column案件ID);
+                this.column调查经过 = new System.Data.DataColumn("调查经过", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column调查经过);
+                this.column违法事实 = new System.Data.DataColumn("违法事实", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column违法事实);
+                this.column处理意见 = new System.Data.DataColumn("处理意见", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column处理意见);
+                this.column承办人签名日期 = new System.Data.DataColumn("承办人签名日期", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column承办人签名日期);
+                this.Constraints.Add(new System.Data.UniqueConstraint("案件调查终结报告_PK", new System.Data.DataColumn[] {
+                                this.column案件ID}, true));
+                this.column案件ID.AllowDBNull = false;
+                this.column案件ID.Unique = true;
             }
 
             public 案件调查终结报告Row New案件调查终结报告Row() {
@@ -26715,15 +27040,66 @@ namespace BLL.EnfService {
 
             public int 案件ID {
                 get {
+                    return ((int)(this[this.table案件调查终结报告.案件IDColumn]));
+                }
+                set {
+                    this[this.table案件调查终结报告.案件IDColumn] = value;
+                }
+            }
+
+            public string 调查经过 {
+                get {
                     try {
-                        return ((int)(this[this.table案件调查终结报告.案件IDColumn]));
+                        return ((string)(this[this.table案件调查终结报告.调查经过Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
                     }
                 }
                 set {
-                    this[this.table案件调查终结报告.案件IDColumn] = value;
+                    this[this.table案件调查终结报告.调查经过Column] = value;
+                }
+            }
+
+            public string 违法事实 {
+                get {
+                    try {
+                        return ((string)(this[this.table案件调查终结报告.违法事实Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table案件调查终结报告.违法事实Column] = value;
+                }
+            }
+
+            public string 处理意见 {
+                get {
+                    try {
+                        return ((string)(this[this.table案件调查终结报告.处理意见Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table案件调查终结报告.处理意见Column] = value;
+                }
+            }
+
+            public System.DateTime 承办人签名日期 {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.table案件调查终结报告.承办人签名日期Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table案件调查终结报告.承办人签名日期Column] = value;
                 }
             }
 
@@ -26736,12 +27112,36 @@ namespace BLL.EnfService {
                 }
             }
 
-            public bool Is案件IDNull() {
-                return this.IsNull(this.table案件调查终结报告.案件IDColumn);
+            public bool Is调查经过Null() {
+                return this.IsNull(this.table案件调查终结报告.调查经过Column);
             }
 
-            public void Set案件IDNull() {
-                this[this.table案件调查终结报告.案件IDColumn] = System.Convert.DBNull;
+            public void Set调查经过Null() {
+                this[this.table案件调查终结报告.调查经过Column] = System.Convert.DBNull;
+            }
+
+            public bool Is违法事实Null() {
+                return this.IsNull(this.table案件调查终结报告.违法事实Column);
+            }
+
+            public void Set违法事实Null() {
+                this[this.table案件调查终结报告.违法事实Column] = System.Convert.DBNull;
+            }
+
+            public bool Is处理意见Null() {
+                return this.IsNull(this.table案件调查终结报告.处理意见Column);
+            }
+
+            public void Set处理意见Null() {
+                this[this.table案件调查终结报告.处理意见Column] = System.Convert.DBNull;
+            }
+
+            public bool Is承办人签名日期Null() {
+                return this.IsNull(this.table案件调查终结报告.承办人签名日期Column);
+            }
+
+            public void Set承办人签名日期Null() {
+                this[this.table案件调查终结报告.承办人签名日期Column] = System.Convert.DBNull;
             }
         }
 
@@ -29496,6 +29896,12 @@ namespace BLL.EnfService {
 
             private System.Data.DataColumn column案件ID;
 
+            private System.Data.DataColumn column受移送机关;
+
+            private System.Data.DataColumn column移送理由;
+
+            private System.Data.DataColumn column日期;
+
             public 案件移送书DataTable() :
                     base("案件移送书") {
                 this.InitClass();
@@ -29535,6 +29941,24 @@ namespace BLL.EnfService {
                 }
             }
 
+            public System.Data.DataColumn 受移送机关Column {
+                get {
+                    return this.column受移送机关;
+                }
+            }
+
+            public System.Data.DataColumn 移送理由Column {
+                get {
+                    return this.column移送理由;
+                }
+            }
+
+            public System.Data.DataColumn 日期Column {
+                get {
+                    return this.column日期;
+                }
+            }
+
             public 案件移送书Row this[int index] {
                 get {
                     return ((案件移送书Row)(this.Rows[index]));
@@ -29553,12 +29977,20 @@ namespace BLL.EnfService {
                 this.Rows.Add(row);
             }
 
-            public 案件移送书Row Add案件移送书Row(案件Row parent案件RowBy案件_案件移送书) {
+            public 案件移送书Row Add案件移送书Row(案件Row parent案件RowBy案件_案件移送书, string 受移送机关, string 移送理由, System.DateTime 日期) {
                 案件移送书Row row案件移送书Row = ((案件移送书Row)(this.NewRow()));
                 row案件移送书Row.ItemArray = new object[] {
-                        parent案件RowBy案件_案件移送书[0]};
+                        parent案件RowBy案件_案件移送书[0],
+                        受移送机关,
+                        移送理由,
+                        日期};
                 this.Rows.Add(row案件移送书Row);
                 return row案件移送书Row;
+            }
+
+            public 案件移送书Row FindBy案件ID(int 案件ID) {
+                return ((案件移送书Row)(this.Rows.Find(new object[] {
+                            案件ID})));
             }
 
             public System.Collections.IEnumerator GetEnumerator() {
@@ -29577,11 +30009,24 @@ namespace BLL.EnfService {
 
             internal void InitVars() {
                 this.column案件ID = this.Columns["案件ID"];
+                this.column受移送机关 = this.Columns["受移送机关"];
+                this.column移送理由 = this.Columns["移送理由"];
+                this.column日期 = this.Columns["日期"];
             }
 
             private void InitClass() {
                 this.column案件ID = new System.Data.DataColumn("案件ID", typeof(int), null, System.Data.MappingType.Element);
                 this.Columns.Add(this.column案件ID);
+                this.column受移送机关 = new System.Data.DataColumn("受移送机关", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column受移送机关);
+                this.column移送理由 = new System.Data.DataColumn("移送理由", typeof(string), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column移送理由);
+                this.column日期 = new System.Data.DataColumn("日期", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                this.Columns.Add(this.column日期);
+                this.Constraints.Add(new System.Data.UniqueConstraint("案件移送书_PK", new System.Data.DataColumn[] {
+                                this.column案件ID}, true));
+                this.column案件ID.AllowDBNull = false;
+                this.column案件ID.Unique = true;
             }
 
             public 案件移送书Row New案件移送书Row() {
@@ -29641,15 +30086,52 @@ namespace BLL.EnfService {
 
             public int 案件ID {
                 get {
+                    return ((int)(this[this.table案件移送书.案件IDColumn]));
+                }
+                set {
+                    this[this.table案件移送书.案件IDColumn] = value;
+                }
+            }
+
+            public string 受移送机关 {
+                get {
                     try {
-                        return ((int)(this[this.table案件移送书.案件IDColumn]));
+                        return ((string)(this[this.table案件移送书.受移送机关Column]));
                     }
                     catch (System.InvalidCastException e) {
                         throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
                     }
                 }
                 set {
-                    this[this.table案件移送书.案件IDColumn] = value;
+                    this[this.table案件移送书.受移送机关Column] = value;
+                }
+            }
+
+            public string 移送理由 {
+                get {
+                    try {
+                        return ((string)(this[this.table案件移送书.移送理由Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table案件移送书.移送理由Column] = value;
+                }
+            }
+
+            public System.DateTime 日期 {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.table案件移送书.日期Column]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new System.Data.StrongTypingException("StrongTyping_CananotAccessDBNull", e);
+                    }
+                }
+                set {
+                    this[this.table案件移送书.日期Column] = value;
                 }
             }
 
@@ -29662,12 +30144,28 @@ namespace BLL.EnfService {
                 }
             }
 
-            public bool Is案件IDNull() {
-                return this.IsNull(this.table案件移送书.案件IDColumn);
+            public bool Is受移送机关Null() {
+                return this.IsNull(this.table案件移送书.受移送机关Column);
             }
 
-            public void Set案件IDNull() {
-                this[this.table案件移送书.案件IDColumn] = System.Convert.DBNull;
+            public void Set受移送机关Null() {
+                this[this.table案件移送书.受移送机关Column] = System.Convert.DBNull;
+            }
+
+            public bool Is移送理由Null() {
+                return this.IsNull(this.table案件移送书.移送理由Column);
+            }
+
+            public void Set移送理由Null() {
+                this[this.table案件移送书.移送理由Column] = System.Convert.DBNull;
+            }
+
+            public bool Is日期Null() {
+                return this.IsNull(this.table案件移送书.日期Column);
+            }
+
+            public void Set日期Null() {
+                this[this.table案件移送书.日期Column] = System.Convert.DBNull;
             }
         }
 
