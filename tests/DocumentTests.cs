@@ -62,7 +62,7 @@ namespace Tests
         {
             foreach (Control c in parent.Controls)
             {
-                if (c is TextBoxBase) yield return (TextBoxBase)c;
+                if (c is TextBoxBase && c.Name != "") yield return (TextBoxBase)c;
                 foreach (TextBoxBase b in Boxes(c)) yield return b;
             }
         }
@@ -149,6 +149,96 @@ namespace Tests
             host.Stop();
             Assert.Equal("张明,李华", names);
             Assert.Equal("李华", signer);
+        }
+
+        /// <summary>盖章 on a saved outgoing document stores the seal flag and shows the organ's seal picture.</summary>
+        [Fact]
+        public void SealIsStoredAndItsPictureShown()
+        {
+            Server.Host host = Ui.StartServer();
+            int id = EnforceTests.NewCase(host).案件ID;
+            string picture = null;
+            List<string> texts = OpenDocuments(host, new[] { "btn007" }, f =>
+            {
+                Ui.ClickTool(f, "btn保存");
+                Ui.ClickTool(f, "btn盖章");
+                picture = Ui.Find<PictureBox>(f, "pic公章").ImageLocation;
+            });
+            byte[] seal = new System.Net.WebClient().DownloadData(picture);
+            host.Stop();
+            Assert.Equal(new[] { "保存成功！" }, texts);
+            Assert.True(host.Store.Enf.责令停止水事违法行为通知书.FindBy案件ID(id).是否已盖章);
+            Assert.NotEmpty(seal);
+        }
+
+        /// <summary>Opens item k of a stand-alone document's list in the main window (0 = 新建).</summary>
+        static List<string> OpenStandAlone(Server.Host host, int 文书ID, int k, Action<Form> onDocument)
+        {
+            return Ui.RunProgram(host, f =>
+            {
+                if (f is Enforce.FrmMain)
+                {
+                    ToolStripDropDownButton button = f.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownButton>()).Single(b => b.Name == "btn独立文书");
+                    button.ShowDropDown();
+                    ToolStripItem item = ((ToolStripMenuItem)button.DropDownItems["文书" + 文书ID]).DropDownItems[k];
+                    button.HideDropDown();
+                    item.PerformClick();
+                    f.Close();
+                }
+                else if (f is Enforce.FrmDocuments)
+                {
+                    onDocument(f);
+                    f.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// The stand-alone documents, new from the main window: filled (the 文号 is the program's),
+        /// saved, and reopened from the organ's list with the same values.
+        /// </summary>
+        [Fact]
+        public void StandAloneDocumentsAreCreatedAndReopenedFromTheMainWindow()
+        {
+            Server.Host host = Ui.StartServer();
+            foreach (int 文书ID in new[] { 1, 2, 3, 31 })
+            {
+                List<string> texts = OpenStandAlone(host, 文书ID, 0, f =>
+                {
+                    foreach (TextBoxBase box in Boxes(f).Where(b => b.Enabled && !b.ReadOnly && b.Name != "tbx文号")) box.Text = box.Name.Contains("金额") ? "200" : "测" + box.Name;
+                    Ui.ClickTool(f, "btn保存");
+                });
+                Assert.Equal(文书ID + "保存成功！", 文书ID + string.Join("", texts));
+                string differing = null;
+                OpenStandAlone(host, 文书ID, 1, f => differing = string.Join(",", Boxes(f)
+                    .Where(b => b.Enabled && !b.ReadOnly && b.Name != "tbx文号" && b.Text != (b.Name.Contains("金额") ? "200" : "测" + b.Name)).Select(b => b.Name + "=" + b.Text)));
+                Assert.Equal(文书ID.ToString(), 文书ID + differing);
+            }
+            host.Stop();
+        }
+
+        [Fact]
+        public void PhotoEvidenceOpensForTheSelectedCase()
+        {
+            Server.Host host = Ui.StartServer();
+            int id = EnforceTests.NewCase(host).案件ID;
+            Enforce.BaseUserControl control = null;
+            Ui.RunProgram(host, f =>
+            {
+                if (f is Enforce.FrmMain)
+                {
+                    Ui.ClickTool(f, "btn现场照片");
+                    f.Close();
+                }
+                else if (f is Enforce.FrmDocuments)
+                {
+                    control = Ui.Find<Panel>(f, "panel1").Controls.OfType<Enforce.BaseUserControl>().Single();
+                    f.Close();
+                }
+            });
+            host.Stop();
+            Assert.IsType<Enforce.UcDratatra098>(control);
+            Assert.Equal(id, control.iObjectID);
         }
     }
 }

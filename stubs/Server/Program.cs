@@ -125,7 +125,7 @@ namespace Server
         }
 
         /// <summary>
-        /// GET of an uploaded file under Upload/.
+        /// GET of an uploaded file under Upload/, in the data folder or else in the seed.
         /// </summary>
         private bool SendFile(HttpListenerContext ctx)
         {
@@ -133,6 +133,8 @@ namespace Server
             int i = path.IndexOf("/Upload/");
             if (i < 0) return false;
             string file = Path.Combine(DataFolder, path.Substring(i + 1));
+            // The seed holds a blank placeholder seal picture for the seeded organ.
+            if (!File.Exists(file)) file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed", path.Substring(i + 1));
             if (!File.Exists(file)) return false;
             byte[] data = File.ReadAllBytes(file);
             ctx.Response.OutputStream.Write(data, 0, data.Length);
