@@ -70,17 +70,20 @@ namespace Tests
         /// <summary>
         /// Each document, filled in every box it lets the user edit, saves; reopened, it shows the
         /// same values from the server. (017 shows the case's 违法事实, which it does not store.)
+        /// 022 comes after the hearing notice 021 has named the host, as in a case's course.
         /// </summary>
         [Fact]
         public void EachDocumentIsFilledSavedAndReopenedWithItsValues()
         {
             Server.Host host = Ui.StartServer();
             EnforceTests.NewCase(host);
-            string[] buttons = { "btn004", "btn005", "btn006", "btn007", "btn008", "btn009", "btn010", "btn011", "btn012", "btn013", "btn014", "btn015", "btn016", "btn017", "btn018", "btn019", "btn021", "btn023", "btn024", "btn025", "btn026", "btn027", "btn029", "btn030" };
+            string[] buttons = { "btn004", "btn005", "btn006", "btn007", "btn008", "btn009", "btn010", "btn011", "btn012", "btn013", "btn014", "btn015", "btn016", "btn017", "btn018", "btn019", "btn021", "btn022", "btn023", "btn024", "btn025", "btn026", "btn027", "btn029", "btn030" };
             foreach (string button in buttons)
             {
                 List<string> texts = OpenDocuments(host, new[] { button }, f =>
                 {
+                    // The hearing host and recorder chosen in 016 and 021 stand on the case; 022 reads them.
+                    foreach (Control c in f.Controls.Find("cbb主持人", true).Concat(f.Controls.Find("cbb记录人", true))) ((ComboBox)c).SelectedIndex = 0;
                     foreach (TextBoxBase box in Boxes(f).Where(b => b.Enabled && !b.ReadOnly)) box.Text = "测" + box.Name;
                     foreach (Control c in f.Controls.Find("cbb处置结果", true)) c.Text = "退还";
                     Ui.ClickTool(f, "btn保存");
@@ -94,14 +97,23 @@ namespace Tests
             host.Stop();
         }
 
+        static List<Button> AllButtons(Control parent)
+        {
+            List<Button> buttons = parent.Controls.OfType<Button>().ToList();
+            foreach (Control c in parent.Controls) buttons.AddRange(AllButtons(c));
+            return buttons;
+        }
+
         /// <summary>
-        /// 案由范文 from the main window: the 案件简要情况 text of 立案审批表 for 案由 1, with
+        /// 案由范文 from the main window: each listed document's template texts save; the
+        /// 案件简要情况 text of 立案审批表 for 案由 1, with
         /// &lt;%当事人%&gt;, starts a new 立案审批表 of a case with that 案由 with the party's name.
         /// </summary>
         [Fact]
         public void TemplateTextStartsANewDocumentWithTheCasesValues()
         {
             Server.Host host = Ui.StartServer();
+            int saves = 0;
             List<string> texts = Ui.RunProgram(host, f =>
             {
                 if (f is Enforce.FrmMain)
@@ -117,12 +129,22 @@ namespace Tests
                 }
                 else if (f is Enforce.FrmEditTemplate)
                 {
+                    // Each listed document opens its template fields and saves them (卷内目录 has no
+                    // document control, and the form's own switch refuses it).
+                    foreach (Button button in AllButtons(f).Where(b => b.Name != "btn卷内目录"))
+                    {
+                        saves++;
+                        button.PerformClick();
+                        Ui.ClickTool(f, "btnSave");
+                    }
+                    Ui.Find<Button>(f, "btn行政处罚案件立案审批表").PerformClick();
                     Ui.Find<RichTextBox>(f, "rtb案件简要情况").Text = "<%当事人%>未经批准擅自取水";
+                    saves++;
                     Ui.ClickTool(f, "btnSave");
                     f.Close();
                 }
             });
-            Assert.Contains("保存成功！", texts);
+            Assert.Equal(Enumerable.Repeat("保存成功！", saves), texts);
             EnforceTests.NewCase(host);
             string text = null;
             OpenDocuments(host, new[] { "btn004" }, f => text = Ui.Find<RichTextBox>(f, "rtb案件简要情况").Text);
