@@ -51,6 +51,8 @@ namespace Tests
             EnforceTests.NewCase(host);
             string[] buttons = { "btn004", "btn005", "btn006", "btn007", "btn008", "btn009", "btn010", "btn011", "btn012", "btn013", "btn014", "btn015", "btn016", "btn017", "btn018", "btn019", "btn021", "btn023", "btn024", "btn025", "btn026", "btn027", "btn029", "btn030" };
             List<string> texts = OpenDocuments(host, buttons, f => Ui.ClickTool(f, "btn保存"));
+            // 送达回证 has a function but no document control.
+            Assert.Equal(new[] { "该功能【送达回证】尚未开发！" }, OpenDocuments(host, new[] { "btn028" }, f => { }));
             host.Stop();
             Assert.True(texts.Count >= buttons.Length);
             Assert.All(texts, s => Assert.True(s == "保存成功！" || s.StartsWith("必须填写") || s.StartsWith("本案尚未制作"), s));
