@@ -69,6 +69,15 @@ namespace Tests
             }
         }
 
+        /// <summary>Fills every box of a document that the user may edit with "测" and the box's name.</summary>
+        public static void Fill(Form f)
+        {
+            // The hearing host and recorder chosen in 016 and 021 stand on the case; 022 reads them.
+            foreach (Control c in f.Controls.Find("cbb主持人", true).Concat(f.Controls.Find("cbb记录人", true))) ((ComboBox)c).SelectedIndex = 0;
+            foreach (TextBoxBase box in Boxes(f).Where(b => b.Enabled && !b.ReadOnly)) box.Text = "测" + box.Name;
+            foreach (Control c in f.Controls.Find("cbb处置结果", true)) c.Text = "退还";
+        }
+
         /// <summary>
         /// Each document, filled in every box it lets the user edit, saves; reopened, it shows the
         /// same values from the server. (017 shows the case's 违法事实, which it does not store.)
@@ -84,10 +93,7 @@ namespace Tests
             {
                 List<string> texts = OpenDocuments(host, new[] { button }, f =>
                 {
-                    // The hearing host and recorder chosen in 016 and 021 stand on the case; 022 reads them.
-                    foreach (Control c in f.Controls.Find("cbb主持人", true).Concat(f.Controls.Find("cbb记录人", true))) ((ComboBox)c).SelectedIndex = 0;
-                    foreach (TextBoxBase box in Boxes(f).Where(b => b.Enabled && !b.ReadOnly)) box.Text = "测" + box.Name;
-                    foreach (Control c in f.Controls.Find("cbb处置结果", true)) c.Text = "退还";
+                    Fill(f);
                     Ui.ClickTool(f, "btn保存");
                 });
                 Assert.Equal(button + "保存成功！", button + string.Join("", texts));

@@ -33,6 +33,9 @@ namespace Tests
             if (error != null) throw new Exception("UI thread failed", error);
         }
 
+        /// <summary>The answer Watch gives a message box that asks; None closes it unanswered.</summary>
+        public static DialogResult Answer = DialogResult.None;
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
@@ -54,7 +57,8 @@ namespace Tests
                     if (f.GetType() == MessageText.DeclaringType)
                     {
                         if (seen.Add(f)) texts.Add((string)MessageText.GetValue(f));
-                        f.Close();
+                        if (Answer != DialogResult.None) f.DialogResult = Answer;
+                        else f.Close();
                     }
                     else if (onForm != null && f.Visible && seen.Add(f))
                     {

@@ -117,7 +117,7 @@ namespace Enforce
                 MessageBox.Show("文书模板未找到。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            Excel.Application oXL = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Excel.Application oXL = new Excel.Application();
             try
             {
                 oXL.Visible = false;
