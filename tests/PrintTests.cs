@@ -72,7 +72,8 @@ namespace Tests
             AssertPrinted(data, lines.Skip(1).ToArray());
             AssertPrinted(data, File.ReadAllLines(exported));
 
-            // The stand-alone 001 prints the same way.
+            // The stand-alone 001 prints and exports the same way.
+            string exported001 = Desktop("001_行政处罚委托书.docx");
             texts = Ui.RunProgram(host, f =>
             {
                 if (f is Enforce.FrmMain)
@@ -89,16 +90,18 @@ namespace Tests
                     Ui.Find<TextBox>(f, "tbx受委托机关").Text = "示范县水政监察大队";
                     Ui.ClickTool(f, "btn保存");
                     Ui.ClickTool(f, "btn打印");
+                    Ui.ClickTool(f, "btn导出");
                     f.Close();
                 }
             });
             host.Stop();
-            Assert.Equal(new[] { "保存成功！" }, texts);
+            Assert.Equal(new[] { "保存成功！", "已导出到桌面！" }, texts);
             Enforcement.行政处罚委托书Row row = host.Store.Enf.行政处罚委托书.Cast<Enforcement.行政处罚委托书Row>().Single();
             lines = File.ReadAllLines(spool);
             int start = Array.IndexOf(lines, "=== 001_行政处罚委托书.docx");
             Assert.True(start > 0);
             AssertPrinted(Enforce.UcDratatra001.BuildPrintData(row), lines.Skip(start + 1).ToArray());
+            AssertPrinted(Enforce.UcDratatra001.BuildPrintData(row), File.ReadAllLines(exported001));
         }
 
         [Fact]
