@@ -28,6 +28,13 @@ namespace Enforce
         private ToolStripButton btn现场照片;
         private ToolStripDropDownButton btn独立文书;
         private ToolStripButton btn案由范文;
+        private ToolStripButton btn新建工程;
+        private ToolStripButton btn修改工程;
+        private ToolStripButton btn监督上传;
+        private TabControl tabControl1;
+        private TabPage tabPage案件;
+        private TabPage tabPage工程;
+        private DataGridView dgv工程;
 
         public FrmMain()
         {
@@ -42,6 +49,64 @@ namespace Enforce
             EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementsByOrganID(SysConfigInfo.CurrentOrganID));
             EnforceInfo._enforcement.案件.AcceptChanges();
             this.dgv案件.DataSource = EnforceInfo._enforcement.案件;
+            // 本单位的工程读入SupervisionInfo._supervision，注册登记和上传窗口都在其中查找工程
+            foreach (DataTable table in SupervisionInfo._supervision.Tables)
+            {
+                table.Clear();
+            }
+            SupervisionInfo._supervision.水利工程质量监督注册登记.Merge(SupervisionInfo._BnsSupervision.LoadSupervisionsByOrganID(SysConfigInfo.CurrentOrganID));
+            SupervisionInfo._supervision.水利工程质量监督注册登记.AcceptChanges();
+            this.dgv工程.DataSource = SupervisionInfo._supervision.水利工程质量监督注册登记;
+        }
+
+        /// <summary>
+        /// 工程列表中选中的工程ID，没有选中时为0
+        /// </summary>
+        private int SelectedProjectID()
+        {
+            if (this.dgv工程.CurrentRow == null)
+            {
+                MessageBox.Show("请先选择工程！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return 0;
+            }
+            return (int)this.dgv工程.CurrentRow.Cells["水利工程质量监督注册登记ID"].Value;
+        }
+
+        private void btn新建工程_Click(object sender, EventArgs e)
+        {
+            using (FrmSupervisionInfo frm = new FrmSupervisionInfo())
+            {
+                frm.ID = SysConfigInfo._BnsSysConfig.GetCounter(SupervisionInfo._supervision.水利工程质量监督注册登记.TableName);
+                frm.ShowDialog();
+            }
+        }
+
+        private void btn修改工程_Click(object sender, EventArgs e)
+        {
+            int id = this.SelectedProjectID();
+            if (id == 0)
+            {
+                return;
+            }
+            using (FrmSupervisionInfo frm = new FrmSupervisionInfo())
+            {
+                frm.ID = id;
+                frm.ShowDialog();
+            }
+        }
+
+        private void btn监督上传_Click(object sender, EventArgs e)
+        {
+            int id = this.SelectedProjectID();
+            if (id == 0)
+            {
+                return;
+            }
+            using (FrmSupervisionUpload frm = new FrmSupervisionUpload())
+            {
+                frm.ID = id;
+                frm.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -238,12 +303,19 @@ namespace Enforce
             this.btn文书 = new ToolStripButton();
             this.dgv案件 = new DataGridView();
             this.btn现场照片 = new ToolStripButton();
+            this.btn新建工程 = new ToolStripButton();
+            this.btn修改工程 = new ToolStripButton();
+            this.btn监督上传 = new ToolStripButton();
+            this.tabControl1 = new TabControl();
+            this.tabPage案件 = new TabPage();
+            this.tabPage工程 = new TabPage();
+            this.dgv工程 = new DataGridView();
             this.btn独立文书 = new ToolStripDropDownButton();
             this.btn案由范文 = new ToolStripButton();
             this.toolStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             base.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn新建案件, this.btn修改案件, this.btn文书, this.btn现场照片, this.btn独立文书, new ToolStripSeparator(), this.btn案由范文, this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn新建案件, this.btn修改案件, this.btn文书, this.btn现场照片, this.btn独立文书, new ToolStripSeparator(), this.btn新建工程, this.btn修改工程, this.btn监督上传, new ToolStripSeparator(), this.btn案由范文, this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
             this.toolStrip1.Name = "toolStrip1";
             this.btn客户端参数设置.Name = "btn客户端参数设置";
             this.btn客户端参数设置.Text = "客户端参数设置";
@@ -270,6 +342,35 @@ namespace Enforce
             this.btn独立文书.Text = "独立文书";
             this.btn独立文书.DropDownItems.Add("-");
             this.btn独立文书.DropDownOpening += new EventHandler(this.btn独立文书_DropDownOpening);
+            this.btn新建工程.Name = "btn新建工程";
+            this.btn新建工程.Text = "新建工程";
+            this.btn新建工程.Click += new EventHandler(this.btn新建工程_Click);
+            this.btn修改工程.Name = "btn修改工程";
+            this.btn修改工程.Text = "修改工程";
+            this.btn修改工程.Click += new EventHandler(this.btn修改工程_Click);
+            this.btn监督上传.Name = "btn监督上传";
+            this.btn监督上传.Text = "监督上传";
+            this.btn监督上传.Click += new EventHandler(this.btn监督上传_Click);
+            this.dgv工程.Name = "dgv工程";
+            this.dgv工程.Dock = DockStyle.Fill;
+            this.dgv工程.AutoGenerateColumns = false;
+            this.dgv工程.AllowUserToAddRows = false;
+            this.dgv工程.ReadOnly = true;
+            this.dgv工程.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dgv工程.MultiSelect = false;
+            foreach (string column in new string[] { "水利工程质量监督注册登记ID", "注册编号", "工程名称", "项目法人", "建设地点", "注册日期" })
+            {
+                this.dgv工程.Columns.Add(new DataGridViewTextBoxColumn { Name = column, DataPropertyName = column, HeaderText = column });
+            }
+            this.dgv工程.Columns["水利工程质量监督注册登记ID"].Visible = false;
+            this.dgv工程.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) this.btn修改工程_Click(s, e); };
+            this.tabPage案件.Text = "行政执法案件";
+            this.tabPage案件.Controls.Add(this.dgv案件);
+            this.tabPage工程.Text = "质量监督工程";
+            this.tabPage工程.Controls.Add(this.dgv工程);
+            this.tabControl1.Dock = DockStyle.Fill;
+            this.tabControl1.Controls.Add(this.tabPage案件);
+            this.tabControl1.Controls.Add(this.tabPage工程);
             this.btn案由范文.Name = "btn案由范文";
             this.btn案由范文.Text = "案由范文";
             this.btn案由范文.Click += new EventHandler(this.btn案由范文_Click);
@@ -292,7 +393,7 @@ namespace Enforce
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(800, 560);
-            base.Controls.Add(this.dgv案件);
+            base.Controls.Add(this.tabControl1);
             base.Controls.Add(this.toolStrip1);
             base.Controls.Add(this.statusStrip1);
             base.Name = "FrmMain";

@@ -1,6 +1,3 @@
-using Enforce.BLL;
-using Enforce.Common;
-using Enforce.Ent;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

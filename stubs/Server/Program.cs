@@ -43,6 +43,7 @@ namespace Server
             Store = new Store(DataFolder);
             services["StdService.asmx"] = new StdService(Store);
             services["EnforceService.asmx"] = new EnforceService(Store);
+            services["SupervisionService.asmx"] = new SupervisionService(Store);
             listener.Prefixes.Add(Prefix);
         }
 

@@ -8,6 +8,7 @@ namespace Server
     using System.IO;
     using System.Linq;
     using BLL.EnfService;
+    using BLL.SupService;
     using BLL.WebService;
 
     public class Store
@@ -15,6 +16,7 @@ namespace Server
         public readonly string Folder;
         public readonly SysConfig Sys;
         public readonly Enforcement Enf;
+        public readonly Supervision Sup;
         private readonly Dictionary<string, int> counters = new Dictionary<string, int>();
 
         public Store(string folder)
@@ -22,6 +24,7 @@ namespace Server
             Folder = folder;
             Sys = Load<SysConfig>();
             Enf = Load<Enforcement>();
+            Sup = Load<Supervision>();
             string file = Path.Combine(Folder, "Counters.txt");
             if (File.Exists(file))
                 foreach (string line in File.ReadAllLines(file))
