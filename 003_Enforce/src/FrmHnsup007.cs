@@ -8,7 +8,7 @@ using System.Net;
 using System.Windows.Forms;
 using BLL;
 using BLL.WebService;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 
 namespace Enforce
 {

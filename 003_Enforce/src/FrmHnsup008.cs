@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using BLL;
 using Common;
 using Enforce.Properties;
-using BLL.SupService.Supervision;
+using static BLL.SupService.Supervision;
 
 namespace Enforce
 {

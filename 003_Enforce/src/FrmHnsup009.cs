@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BLL;
-using BLL.SupService.Supervision;
+using static BLL.SupService.Supervision;
 using Common;
 
 namespace Enforce

@@ -59,7 +59,7 @@ namespace Enforce
         /// </summary>
         public override void ShowData()
         {
-            BLL.SupService.Enforcement.查询条件DataTable t查询条件 = new BLL.SupService.Enforcement.查询条件DataTable();
+            BLL.EnfService.Enforcement.查询条件DataTable t查询条件 = new BLL.EnfService.Enforcement.查询条件DataTable();
             // The project ID goes in as a named parameter rather than being concatenated into the
             // SQL text.
             t查询条件.Add查询条件Row("水利工程质量监督注册登记ID = @水利工程质量监督注册登记ID", "@水利工程质量监督注册登记ID", iObjectID.ToString());

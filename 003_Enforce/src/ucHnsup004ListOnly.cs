@@ -58,7 +58,7 @@ namespace Enforce
         public override void ShowData()
         {
             //加载监督工作的执法检查记录
-            BLL.SupService.Enforcement.查询条件DataTable dt = new BLL.SupService.Enforcement.查询条件DataTable(); //防止SQL注入
+            BLL.EnfService.Enforcement.查询条件DataTable dt = new BLL.EnfService.Enforcement.查询条件DataTable(); //防止SQL注入
             // The project ID goes in as a parameter value rather than being pasted into the SQL
             // text.
             dt.Add查询条件Row("水利工程质量监督注册登记ID = @水利工程质量监督注册登记ID", "@水利工程质量监督注册登记ID", iObjectID.ToString());

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
-using BLL.SupServiceTableAdapters;
 
 namespace Enforce
 {
@@ -61,7 +60,7 @@ namespace Enforce
         #region 显示数据
         public override void ShowData()
         {
-            BLL.SupService.Enforcement.查询条件DataTable dt查询条件 = new BLL.SupService.Enforcement.查询条件DataTable();
+            BLL.EnfService.Enforcement.查询条件DataTable dt查询条件 = new BLL.EnfService.Enforcement.查询条件DataTable();
             // The project ID goes in as a named parameter rather than being concatenated into the
             // WHERE text.
             dt查询条件.Add查询条件Row("水利工程质量监督注册登记ID = @水利工程质量监督注册登记ID", "@水利工程质量监督注册登记ID", iObjectID.ToString());

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using BLL;
+using EnfService = BLL.EnfService;
+using SupService = BLL.SupService;
 using System.Windows.Forms;
 using Common;
 using Enforce.Properties;
@@ -80,7 +82,7 @@ namespace Enforce
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            SupService.Enforcement.查询条件DataTable dt = new SupService.Enforcement.查询条件DataTable();
+            EnfService.Enforcement.查询条件DataTable dt = new EnfService.Enforcement.查询条件DataTable();
             dt.Add查询条件Row("记录日期 >= @起始日期", "@起始日期", dtp起始日期.Value.ToString("yyyy-MM-dd"));
             // The end bound is exclusive and one day past the picker's date, so a whole end day is
             // included: an end date of 2024-03-31 sends "< 2024-04-01".

@@ -1,7 +1,7 @@
 namespace Enforce
 {
     using BLL;
-    using BLL.SupService.Supervision;
+    using static BLL.SupService.Supervision;
     using Enforce.Properties;
     using System;
     using System.ComponentModel;
@@ -49,7 +49,7 @@ namespace Enforce
 
         public override void ShowData()
         {
-            BLL.SupService.Enforcement.查询条件DataTable aDtb = new BLL.SupService.Enforcement.查询条件DataTable();
+            BLL.EnfService.Enforcement.查询条件DataTable aDtb = new BLL.EnfService.Enforcement.查询条件DataTable();
             aDtb.Add查询条件Row("水利工程质量监督注册登记ID = @水利工程质量监督注册登记ID", "@水利工程质量监督注册登记ID", this.iObjectID.ToString());
             // Clear comes before Merge so records from a previously shown project do not stay in
             // the shared table.
