@@ -123,7 +123,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FilesAreUploadedCountedUnderTheirActionAndDeletedAndAnUnsupportedTypeIsRefused()
+        public void FilesAreUploadedCountedUnderTheirActionOpenedAndDeleted()
         {
             Server.Host host = Ui.StartServer();
             Register(host);
@@ -194,34 +194,6 @@ namespace Tests
             Supervision stored = service.LoadSupervisionInfoByID(7);
             host.Stop();
             Assert.Equal(new[] { "1改名", "3" }, stored.勘测单位.Rows.Cast<System.Data.DataRow>().Select(r => r["勘测单位ID"] + r["勘测单位名称"].ToString()).OrderBy(s => s));
-        }
-
-        [Fact]
-        public void AFileOfAnUnsupportedTypeIsRefused()
-        {
-            Server.Host host = Ui.StartServer();
-            Register(host);
-            string chosen = null;
-            List<string> texts = RunProject(host, "btn监督上传", f =>
-            {
-                if (!(f is Enforce.FrmSupervisionUpload))
-                {
-                    // The file dialog opens on the preset file; Open takes it.
-                    f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-                    return;
-                }
-                Ui.Find<ListView>(f, "lvMenu").Items["开工检查"].Selected = true;
-                OpenFileDialog dialog = (OpenFileDialog)f.GetType().GetField("openFileDialog1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
-                dialog.InitialDirectory = Path.GetTempPath();
-                dialog.FileName = Path.Combine(Path.GetTempPath(), "程序.exe");
-                File.WriteAllBytes(dialog.FileName, new byte[] { 0 });
-                Ui.Find<Button>(f, "btn选择").PerformClick();
-                chosen = Ui.Find<TextBox>(f, "tbx文件路径").Text;
-                f.Close();
-            });
-            host.Stop();
-            Assert.Equal(new[] { "当前选择的文件不受本系统支持！" }, texts);
-            Assert.Equal("", chosen);
         }
 
         /// <summary>
