@@ -202,7 +202,7 @@ namespace Tests
         }
 
         /// <summary>Opens item k of a stand-alone document's list in the main window (0 = 新建).</summary>
-        static List<string> OpenStandAlone(Server.Host host, int 文书ID, int k, Action<Form> onDocument)
+        public static List<string> OpenStandAlone(Server.Host host, int 文书ID, int k, Action<Form> onDocument)
         {
             return Ui.RunProgram(host, f =>
             {

@@ -66,7 +66,6 @@ namespace Tests
             });
             Assert.Equal(new[] { "保存成功！", "已导出到桌面！" }, texts);
             string[] data = Enforce.UcDratatra027.BuildPrintData(host.Store.Enf.行政处罚决定书.FindBy案件ID(id));
-            Assert.Equal(new[] { "保存成功！", "已导出到桌面！" }, texts);
             string[] lines = File.ReadAllLines(spool);
             Assert.Equal("=== 027_行政处罚决定书.docx", lines[0]);
             AssertPrinted(data, lines.Skip(1).ToArray());
@@ -74,25 +73,12 @@ namespace Tests
 
             // The stand-alone 001 prints and exports the same way.
             string exported001 = Desktop("001_行政处罚委托书.docx");
-            texts = Ui.RunProgram(host, f =>
+            texts = DocumentTests.OpenStandAlone(host, 1, 0, f =>
             {
-                if (f is Enforce.FrmMain)
-                {
-                    ToolStripDropDownButton button = f.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownButton>()).Single();
-                    button.ShowDropDown();
-                    ToolStripItem item = ((ToolStripMenuItem)button.DropDownItems["文书1"]).DropDownItems[0];
-                    button.HideDropDown();
-                    item.PerformClick();
-                    f.Close();
-                }
-                else if (f is Enforce.FrmDocuments)
-                {
-                    Ui.Find<TextBox>(f, "tbx受委托机关").Text = "示范县水政监察大队";
-                    Ui.ClickTool(f, "btn保存");
-                    Ui.ClickTool(f, "btn打印");
-                    Ui.ClickTool(f, "btn导出");
-                    f.Close();
-                }
+                Ui.Find<TextBox>(f, "tbx受委托机关").Text = "示范县水政监察大队";
+                Ui.ClickTool(f, "btn保存");
+                Ui.ClickTool(f, "btn打印");
+                Ui.ClickTool(f, "btn导出");
             });
             host.Stop();
             Assert.Equal(new[] { "保存成功！", "已导出到桌面！" }, texts);

@@ -15,22 +15,6 @@ namespace Tests
     /// </summary>
     public class SupervisionTests
     {
-        /// <summary>Clicks a tool button anywhere on the form, navigators included.</summary>
-        static void Tool(Control parent, string name)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                ToolStrip strip = c as ToolStrip;
-                ToolStripItem item = strip == null ? null : strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Name == name);
-                if (item != null)
-                {
-                    item.PerformClick();
-                    return;
-                }
-                Tool(c, name);
-            }
-        }
-
         /// <summary>Runs the program and opens FrmSupervisionInfo (new, or the first listed project).</summary>
         static List<string> RunProject(Server.Host host, string tool, Action<Form> onForm)
         {
@@ -56,15 +40,15 @@ namespace Tests
                 Ui.Find<NumericUpDown>(f, "nud总投资").Value = 1250.5m;
                 // As a user does, each participant page is shown before it is edited.
                 Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 2;
-                Tool(f, "btn2新增");
+                Ui.ClickTool(f, "btn2新增");
                 Ui.Find<TextBox>(f, "tbx2勘测单位名称").Text = "示范勘测院";
                 Ui.Find<TextBox>(Ui.Find<Enforce.ucSupervisionPerson>(f, "ucSupervisionPerson2"), "tbx现场成员1").Text = "孙七";
-                Tool(f, "btn2新增");
-                Tool(f, "btn2删除");
+                Ui.ClickTool(f, "btn2新增");
+                Ui.ClickTool(f, "btn2删除");
                 Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 5;
-                Tool(f, "btn5新增");
+                Ui.ClickTool(f, "btn5新增");
                 Ui.Find<TextBox>(f, "tbx5监理单位名称").Text = "示范监理公司";
-                Tool(f, "btn保存");
+                Ui.ClickTool(f, "btn保存");
             });
             Assert.Equal(new[] { "保存成功！" }, texts);
             return host.Store.Sup.水利工程质量监督注册登记.Cast<Supervision.水利工程质量监督注册登记Row>().Single();
@@ -108,14 +92,14 @@ namespace Tests
             Assert.Equal(new[] { "保存成功！" }, RunProject(host, "btn修改工程", f =>
             {
                 Ui.Find<TextBox>(f, "tbx建设地点").Text = "示范县城关镇";
-                Tool(f, "btn保存");
+                Ui.ClickTool(f, "btn保存");
             }));
             Assert.Equal("示范县城关镇", host.Store.Sup.水利工程质量监督注册登记[0].建设地点);
             RunProject(host, "btn修改工程", f =>
             {
                 Ui.Find<TextBox>(f, "tbx建设地点").Text = "别处";
-                Tool(f, "btn2删除");
-                Tool(f, "btnClose");
+                Ui.ClickTool(f, "btn2删除");
+                Ui.ClickTool(f, "btnClose");
             });
             host.Stop();
             Assert.Equal("示范县城关镇", host.Store.Sup.水利工程质量监督注册登记[0].建设地点);

@@ -97,12 +97,26 @@ namespace Tests
             return texts;
         }
 
-        public static void ClickTool(Form form, string name)
+        /// <summary>Clicks a tool button anywhere on the form, navigators included.</summary>
+        public static void ClickTool(Control parent, string name)
         {
-            foreach (ToolStrip strip in form.Controls.OfType<ToolStrip>())
-                foreach (ToolStripItem item in strip.Items)
-                    if (item.Name == name) { item.PerformClick(); return; }
-            throw new ArgumentException(name);
+            if (!TryClickTool(parent, name)) throw new ArgumentException(name);
+        }
+
+        static bool TryClickTool(Control parent, string name)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                ToolStrip strip = c as ToolStrip;
+                ToolStripItem item = strip == null ? null : strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Name == name);
+                if (item != null)
+                {
+                    item.PerformClick();
+                    return true;
+                }
+                if (TryClickTool(c, name)) return true;
+            }
+            return false;
         }
 
         public static int FreePort()
