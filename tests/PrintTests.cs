@@ -18,7 +18,7 @@ namespace Tests
         /// A fresh print spool; the templates that ship beside Enforce.exe are put beside the
         /// test runner, which is the program's startup folder here.
         /// </summary>
-        static string NewSpool()
+        internal static string NewSpool()
         {
             string templates = Path.Combine(Application.StartupPath, "模板");
             Directory.CreateDirectory(templates);
@@ -29,7 +29,7 @@ namespace Tests
         }
 
         /// <summary>The lines the stand-in recorded for each slot of the print data, in order.</summary>
-        static void AssertPrinted(string[] data, string[] printed)
+        internal static void AssertPrinted(string[] data, string[] printed)
         {
             List<string> expected = new List<string>();
             for (int i = 0; i < data.Length; i++)
@@ -42,7 +42,7 @@ namespace Tests
             Assert.Equal(expected, printed.TakeWhile(l => l.StartsWith("field ")).Where(text).ToArray());
         }
 
-        static string Desktop(string file)
+        internal static string Desktop(string file)
         {
             string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             Directory.CreateDirectory(desktop);

@@ -29,7 +29,7 @@ namespace Tests
             });
         }
 
-        static Supervision.水利工程质量监督注册登记Row Register(Server.Host host)
+        internal static Supervision.水利工程质量监督注册登记Row Register(Server.Host host)
         {
             List<string> texts = RunProject(host, "btn新建工程", f =>
             {

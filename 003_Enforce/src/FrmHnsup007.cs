@@ -809,9 +809,12 @@ namespace Enforce
             SysConfigInfo._sysdb.文件.Clear();
             SysConfigInfo._sysdb.文件.Merge(SysConfigInfo._BnsSysConfig.LoadAttachmentsByObjectTypeAndID(主体种类.质量监督工作记录表, dr.质量监督工作记录表ID));
 
-            // Only the 专家审查完毕 stage locks the form. Every other stage leaves it fully editable.
+            // The 专家审查完毕 stage and viewing (View, 查看) lock the form. Every other stage leaves it
+            // fully editable.
             switch (enumState)
             {
+                case 监督检查环节.View:
+                case 监督检查环节.查看:
                 case 监督检查环节.专家审查完毕:
                     SetBasicInfoDisabled();
                     btn保存.Visible = false;

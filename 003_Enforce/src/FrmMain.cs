@@ -31,6 +31,8 @@ namespace Enforce
         private ToolStripButton btn新建工程;
         private ToolStripButton btn修改工程;
         private ToolStripButton btn监督上传;
+        private ToolStripDropDownButton btn监督文书;
+        private ToolStripButton btn工作记录查询;
         private TabControl tabControl1;
         private TabPage tabPage案件;
         private TabPage tabPage工程;
@@ -105,6 +107,111 @@ namespace Enforce
             using (FrmSupervisionUpload frm = new FrmSupervisionUpload())
             {
                 frm.ID = id;
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// 在窗口中显示列表控件：工程的检查表或记录（iObjectID为工程ID，BnsType为列表提供的环节），
+        /// 或跨工程查询的质量监督工作记录
+        /// </summary>
+        private void ShowList(BaseUserControl ctl, string text, int id, string bnsType)
+        {
+            using (Form frm = new Form())
+            {
+                frm.Text = text;
+                frm.ClientSize = new Size(900, 520);
+                frm.StartPosition = FormStartPosition.CenterParent;
+                ctl.Dock = DockStyle.Fill;
+                frm.Controls.Add(ctl);
+                ctl.iObjectID = id;
+                ctl.BnsType = bnsType;
+                ctl.InitControls();
+                ctl.ShowData();
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// 监督文书菜单中的一种列表，有环节时每个环节一个子菜单
+        /// </summary>
+        private ToolStripMenuItem ListMenu(string text, Func<BaseUserControl> create, params string[] bnsTypes)
+        {
+            EventHandler show = (s, e) =>
+            {
+                int id = this.SelectedProjectID();
+                string bnsType = bnsTypes.Length == 0 ? null : ((ToolStripItem)s).Text;
+                if (id != 0)
+                {
+                    this.ShowList(create(), bnsType == null ? text : text + "——" + bnsType, id, bnsType);
+                }
+            };
+            ToolStripMenuItem item = new ToolStripMenuItem(text, null, bnsTypes.Length == 0 ? show : null) { Name = text };
+            foreach (string bnsType in bnsTypes)
+            {
+                item.DropDownItems.Add(new ToolStripMenuItem(bnsType, null, show) { Name = bnsType });
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// 监督文书菜单中工程的一份文书，有多个环节时每个环节一个子菜单
+        /// </summary>
+        private ToolStripMenuItem DocumentMenu(string table, params 监督检查环节[] steps)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(table, null, steps.Length == 0 ? (s, e) => this.OpenProjectDocument(table, 监督检查环节.原始记录) : (EventHandler)null) { Name = table };
+            foreach (监督检查环节 step in steps)
+            {
+                item.DropDownItems.Add(new ToolStripMenuItem(step.ToString(), null, (s, e) => this.OpenProjectDocument(table, step)) { Name = step.ToString() });
+            }
+            return item;
+        }
+
+        /// <summary>
+        /// 工程的勘测设计单位现场服务体系检查表和两种结果通知书各有一份：读入已保存的一份，没有时新建一份，
+        /// 工程名称和项目法人取自工程，其余为空，编辑窗口保存时才提交
+        /// </summary>
+        private void OpenProjectDocument(string table, 监督检查环节 step)
+        {
+            int id = this.SelectedProjectID();
+            if (id == 0)
+            {
+                return;
+            }
+            DataTable dt = SupervisionInfo._supervision.Tables[table];
+            BLL.EnfService.Enforcement.查询条件DataTable t查询条件 = new BLL.EnfService.Enforcement.查询条件DataTable();
+            t查询条件.Add查询条件Row("水利工程质量监督注册登记ID = @水利工程质量监督注册登记ID", "@水利工程质量监督注册登记ID", id.ToString());
+            dt.Clear();
+            dt.Merge(SupervisionInfo._BnsSupervision.LoadDocumentsByConditions("SELECT * FROM " + table, t查询条件, "", ""));
+            DataRow row = dt.Rows.Count > 0 ? dt.Rows[0] : null;
+            if (row == null)
+            {
+                row = dt.NewRow();
+                foreach (DataColumn column in dt.Columns)
+                {
+                    row[column] = column.DataType == typeof(string) ? "" : column.DataType == typeof(DateTime) ? DateTime.Now : column.DataType == typeof(bool) ? (object)false : 0;
+                }
+                row[table + "ID"] = SysConfigInfo._BnsSysConfig.GetCounter(table);
+                row["水利工程质量监督注册登记ID"] = id;
+                row["工程名称"] = SupervisionInfo._supervision.水利工程质量监督注册登记.FindBy水利工程质量监督注册登记ID(id).工程名称;
+                row["项目法人"] = SupervisionInfo._supervision.水利工程质量监督注册登记.FindBy水利工程质量监督注册登记ID(id).项目法人;
+                dt.Rows.Add(row);
+            }
+            Form frm;
+            switch (table)
+            {
+                case "勘测设计单位现场服务体系检查表":
+                    frm = new FrmHnsup003 { dr = (BLL.SupService.Supervision.勘测设计单位现场服务体系检查表Row)row, enumState = step, Text = table + "——" + step };
+                    break;
+                case "体系监督检查结果通知书":
+                    frm = new FrmHnsup008 { dr = (BLL.SupService.Supervision.体系监督检查结果通知书Row)row, enumState = step, Text = table };
+                    break;
+                default:
+                    frm = new FrmHnsup009 { dr = (BLL.SupService.Supervision.质量监督检查结果通知书Row)row, enumState = step, Text = table };
+                    break;
+            }
+            using (frm)
+            {
                 frm.ShowDialog();
             }
         }
@@ -311,11 +418,13 @@ namespace Enforce
             this.tabPage工程 = new TabPage();
             this.dgv工程 = new DataGridView();
             this.btn独立文书 = new ToolStripDropDownButton();
+            this.btn监督文书 = new ToolStripDropDownButton();
+            this.btn工作记录查询 = new ToolStripButton();
             this.btn案由范文 = new ToolStripButton();
             this.toolStrip1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             base.SuspendLayout();
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn新建案件, this.btn修改案件, this.btn文书, this.btn现场照片, this.btn独立文书, new ToolStripSeparator(), this.btn新建工程, this.btn修改工程, this.btn监督上传, new ToolStripSeparator(), this.btn案由范文, this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn新建案件, this.btn修改案件, this.btn文书, this.btn现场照片, this.btn独立文书, new ToolStripSeparator(), this.btn新建工程, this.btn修改工程, this.btn监督上传, this.btn监督文书, this.btn工作记录查询, new ToolStripSeparator(), this.btn案由范文, this.btn权限分配, this.btn手写签名, this.btn客户端参数设置 });
             this.toolStrip1.Name = "toolStrip1";
             this.btn客户端参数设置.Name = "btn客户端参数设置";
             this.btn客户端参数设置.Text = "客户端参数设置";
@@ -351,6 +460,18 @@ namespace Enforce
             this.btn监督上传.Name = "btn监督上传";
             this.btn监督上传.Text = "监督上传";
             this.btn监督上传.Click += new EventHandler(this.btn监督上传_Click);
+            this.btn监督文书.Name = "btn监督文书";
+            this.btn监督文书.Text = "监督文书";
+            this.btn监督文书.DropDownItems.Add(this.ListMenu("监理单位质量控制体系检查表", () => new ucHnsup002ListOnly(), "检查", "核查"));
+            this.btn监督文书.DropDownItems.Add(this.ListMenu("施工单位质量保证体系检查表", () => new ucHnsup004ListOnly(), "检查", "复查", "核查"));
+            this.btn监督文书.DropDownItems.Add(this.ListMenu("设备制造单位质量保证体系检查表", () => new ucHnsup005ListOnly(), "检查", "复查", "核查"));
+            this.btn监督文书.DropDownItems.Add(this.ListMenu("质量监督工作记录表", () => new ucHnsup007ListOnly()));
+            this.btn监督文书.DropDownItems.Add(this.DocumentMenu("勘测设计单位现场服务体系检查表", 监督检查环节.原始记录, 监督检查环节.确认, 监督检查环节.核查));
+            this.btn监督文书.DropDownItems.Add(this.DocumentMenu("体系监督检查结果通知书"));
+            this.btn监督文书.DropDownItems.Add(this.DocumentMenu("质量监督检查结果通知书"));
+            this.btn工作记录查询.Name = "btn工作记录查询";
+            this.btn工作记录查询.Text = "工作记录查询";
+            this.btn工作记录查询.Click += (s, e) => this.ShowList(new ucHnsup007List(), "质量监督工作记录查询", 0, null);
             this.dgv工程.Name = "dgv工程";
             this.dgv工程.Dock = DockStyle.Fill;
             this.dgv工程.AutoGenerateColumns = false;

@@ -105,7 +105,7 @@ namespace Enforce
 
                 if (!BLL.SysConfigInfo.CurrentUser.类别.Contains("管理员"))
                 {
-                    if (dr单位质量保证体系检查表.状态.ToString() == BLL.监督检查状态.检查.ToString())
+                    if (dr单位质量保证体系检查表.状态.ToString() != BLL.监督检查状态.检查.ToString())
                     {
                         MessageBox.Show("当前信息已处于【" + dr单位质量保证体系检查表.状态 + "】状态，不允许修改！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;

@@ -597,7 +597,6 @@ namespace Enforce
             this.创建时间,
             this.创建人姓名,
             this.质量监督工作记录表ID});
-            this.dgvEnf.DataMember = "案件";
             dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = SystemColors.GradientInactiveCaption;
             dataGridViewCellStyle2.Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
@@ -669,7 +668,7 @@ namespace Enforce
             // 
             // 填写人
             // 
-            this.填写人.DataPropertyName = "填写人";
+            this.填写人.DataPropertyName = "填写人姓名";
             this.填写人.HeaderText = "填写人";
             this.填写人.Name = "填写人";
             this.填写人.ReadOnly = true;

@@ -308,7 +308,7 @@ namespace Enforce
             this.最低气温.HeaderText = "最低气温";
             this.最低气温.Name = "最低气温";
             this.最低气温.ReadOnly = true;
-            this.填写人.DataPropertyName = "填写人";
+            this.填写人.DataPropertyName = "填写人姓名";
             this.填写人.HeaderText = "填写人";
             this.填写人.Name = "填写人";
             this.填写人.ReadOnly = true;
