@@ -27,8 +27,8 @@ namespace Enforce
         /// </summary>
         protected FrmHnsupCheck(string 单位, string 资质等级, string 资质证书编号, bool 有复查)
         {
-            this.tableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(10) };
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 140f));
+            this.tableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2, Padding = new Padding(10) };
+            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150f));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
             this.AddEditor(new baseTextBox { MaxLength = 100 }, 单位, 监督检查环节.检查);
             baseComboBox cbb资质等级 = new baseComboBox { MaxLength = 20 };
