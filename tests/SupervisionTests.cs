@@ -151,6 +151,36 @@ namespace Tests
             Assert.Equal(new[] { "文件上传成功！", "您是否真要删除服务器上存储的电子文件？删除后将无法恢复！" }, texts.Distinct());
         }
 
+        [Fact]
+        public void AFileOfAnUnsupportedTypeIsRefused()
+        {
+            Server.Host host = Ui.StartServer();
+            Register(host);
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllBytes(Path.Combine(folder, "程序.exe"), new byte[] { 0 });
+            string chosen = null;
+            List<string> texts = RunProject(host, "btn监督上传", f =>
+            {
+                if (!(f is Enforce.FrmSupervisionUpload))
+                {
+                    // Mono's file dialog opens in the folder on the preset file; Open takes it.
+                    f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                    return;
+                }
+                Ui.Find<ListView>(f, "lvMenu").Items["开工检查"].Selected = true;
+                OpenFileDialog dialog = (OpenFileDialog)f.GetType().GetField("openFileDialog1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                dialog.InitialDirectory = folder;
+                dialog.FileName = Path.Combine(folder, "程序.exe");
+                Ui.Find<Button>(f, "btn选择").PerformClick();
+                chosen = Ui.Find<TextBox>(f, "tbx文件路径").Text;
+                f.Close();
+            });
+            host.Stop();
+            Assert.Equal(new[] { "当前选择的文件不受本系统支持！" }, texts);
+            Assert.Equal("", chosen);
+        }
+
         /// <summary>SaveSupervision applies added, changed and deleted participant rows in one call.</summary>
         [Fact]
         public void ParticipantRowsAddedChangedAndDeletedAreSavedTogether()
