@@ -196,6 +196,7 @@ namespace Tests
         public void WorkRecordIsAddedWithAPhotoFoundBySearchAndPrinted()
         {
             string spool = PrintTests.NewSpool();
+            string exported = PrintTests.Desktop("Sup007_质量监督工作记录表.docx");
             Server.Host host = Ui.StartServer();
             SupervisionTests.Register(host);
             List<int> files = new List<int>();
@@ -217,6 +218,9 @@ namespace Tests
                     }
                     DataGridView grid = Ui.Find<DataGridView>(f, "dgvList");
                     files.Add(grid.Rows.Count);
+                    // 查看 hands the address to the shell, which Mono cannot do here; it is fetched instead.
+                    BLL.WebService.SysConfig.文件Row first = (BLL.WebService.SysConfig.文件Row)((DataRowView)grid.Rows[0].DataBoundItem).Row;
+                    files.Add(new System.Net.WebClient().DownloadData(BLL.SysConfigInfo._BnsSysConfig.Url.Replace("/StdService.asmx", "/Upload/监督抽测现场图片/0/" + first.文件ID + ".jpg")).Length);
                     EnforceTests.Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(3, 0));
                     files.Add(grid.Rows.Count);
                     Ui.ClickTool(f, "btn保存");
@@ -227,7 +231,7 @@ namespace Tests
                 Ui.Answer = DialogResult.None;
             }
             Assert.Equal(new[] { NotFound, "文件上传成功！", "您是否真要删除服务器上存储的电子文件？删除后将无法恢复！", "保存成功！" }, texts.Distinct());
-            Assert.Equal(new[] { 2, 1 }, files);
+            Assert.Equal(new[] { 2, 1, 1 }, files);
             Supervision.质量监督工作记录表Row row = host.Store.Sup.质量监督工作记录表.Cast<Supervision.质量监督工作记录表Row>().Single();
             Assert.Equal("检查了堤防填筑质量", row.工作记录);
             Assert.Single(host.Store.Sys.文件.Select("主体种类 = '质量监督工作记录表' AND 主体ID = " + row.质量监督工作记录表ID));
@@ -263,19 +267,21 @@ namespace Tests
                 {
                     viewEditable = Ui.Find<RichTextBox>(f, "rtb工作记录").Enabled || f.Controls.OfType<ToolStrip>().Single().Items["btn保存"].Visible;
                     Ui.ClickTool(f, "btn打印");
+                    Ui.ClickTool(f, "btn导出");
                     return;
                 }
                 Ui.Find<RichTextBox>(f, "rtb工作记录").Text = "第二次检查";
                 Ui.ClickTool(f, "btn保存");
             });
             host.Stop();
-            Assert.Equal(new[] { NotFound, NotFound, "保存成功！" }, texts);
+            Assert.Equal(new[] { NotFound, NotFound, "保存成功！", "已导出到桌面！" }, texts);
             Assert.Equal(new[] { 1, 0, 0, 1, 2 }, found);
             Assert.False(viewEditable);
             Assert.Equal(2, host.Store.Sup.质量监督工作记录表.Rows.Count);
             string[] lines = File.ReadAllLines(spool);
             Assert.Equal("=== Sup007_质量监督工作记录表.docx", lines[0]);
             PrintTests.AssertPrinted(Enforce.FrmHnsup007.BuildPrintData(row), lines.Skip(1).ToArray());
+            PrintTests.AssertPrinted(Enforce.FrmHnsup007.BuildPrintData(row), File.ReadAllLines(exported));
         }
 
         /// <summary>
