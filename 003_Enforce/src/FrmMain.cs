@@ -513,7 +513,7 @@ namespace Enforce
             this.lbl当前用户.Name = "lbl当前用户";
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(800, 560);
+            base.ClientSize = new Size(1100, 560);
             base.Controls.Add(this.tabControl1);
             base.Controls.Add(this.toolStrip1);
             base.Controls.Add(this.statusStrip1);
