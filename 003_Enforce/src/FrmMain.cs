@@ -193,8 +193,9 @@ namespace Enforce
                 }
                 row[table + "ID"] = SysConfigInfo._BnsSysConfig.GetCounter(table);
                 row["水利工程质量监督注册登记ID"] = id;
-                row["工程名称"] = SupervisionInfo._supervision.水利工程质量监督注册登记.FindBy水利工程质量监督注册登记ID(id).工程名称;
-                row["项目法人"] = SupervisionInfo._supervision.水利工程质量监督注册登记.FindBy水利工程质量监督注册登记ID(id).项目法人;
+                BLL.SupService.Supervision.水利工程质量监督注册登记Row project = SupervisionInfo._supervision.水利工程质量监督注册登记.FindBy水利工程质量监督注册登记ID(id);
+                row["工程名称"] = project.工程名称;
+                row["项目法人"] = project.项目法人;
                 dt.Rows.Add(row);
             }
             Form frm;
