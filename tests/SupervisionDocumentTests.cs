@@ -188,9 +188,10 @@ namespace Tests
         }
 
         /// <summary>
-        /// 007 from the project's list with two photos attached and one deleted; then from
-        /// 工作记录查询: found by date range and project name with any department, a second record
-        /// added for a picked project, and the first viewed read-only, printed and exported.
+        /// 007 from the project's list with two photos attached, one fetched and one deleted; then
+        /// from 工作记录查询: listed with its writer, found by date range and project name with any
+        /// department, a second record added for a picked project, and the first viewed read-only,
+        /// printed and exported.
         /// </summary>
         [Fact]
         public void WorkRecordIsAddedWithAPhotoFoundBySearchAndPrinted()
@@ -207,6 +208,7 @@ namespace Tests
                 texts = RunMenus(host, new[] { "质量监督工作记录表" }, Buttons("btnAdd"), f =>
                 {
                     Ui.Find<RichTextBox>(f, "rtb工作记录").Text = "检查了堤防填筑质量";
+                    Ui.Find<ComboBox>(f, "cbb填写人").SelectedValue = 2;
                     Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
                     Ui.Find<ComboBox>(f, "cbb证据名称").Text = "现场照片";
                     foreach (string file in new[] { "堤顶.jpg", "堤脚.jpg" })
@@ -238,6 +240,7 @@ namespace Tests
 
             List<int> found = new List<int>();
             bool viewEditable = true;
+            string writer = null;
             texts = RunMenus(host, new[] { "btn工作记录查询" }, list =>
             {
                 DataGridView grid = Ui.Find<DataGridView>(list, "dgvEnf");
@@ -249,6 +252,7 @@ namespace Tests
                     found.Add(grid.Rows.Count);
                 };
                 found.Add(grid.Rows.Count);
+                writer = grid.Rows[0].Cells["填写人"].Value.ToString();
                 search("别的工程", DateTime.Today.AddDays(-1));
                 search("堤防", DateTime.Today.AddDays(1));
                 search("堤防", DateTime.Today.AddDays(-1));
@@ -276,6 +280,7 @@ namespace Tests
             host.Stop();
             Assert.Equal(new[] { NotFound, NotFound, "保存成功！", "已导出到桌面！" }, texts);
             Assert.Equal(new[] { 1, 0, 0, 1, 2 }, found);
+            Assert.Equal("李华", writer);
             Assert.False(viewEditable);
             Assert.Equal(2, host.Store.Sup.质量监督工作记录表.Rows.Count);
             string[] lines = File.ReadAllLines(spool);
