@@ -77,8 +77,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// 002: added and saved in 新建, verified with the officer's name, viewed read-only; once it
-        /// has left 新建 a non-administrator can no longer edit it.
+        /// 002: added and saved in 新建, verified with the officer's name, edited by the administrator
+        /// (still 核查), viewed read-only; once it has left 新建 a non-administrator can no longer
+        /// edit or delete it.
         /// </summary>
         [Fact]
         public void SupervisorChecklistIsCheckedVerifiedViewedAndThenClosedToNonAdministrators()
@@ -88,8 +89,8 @@ namespace Tests
             const string table = "监理单位质量控制体系检查表";
             List<bool> enabled = new List<bool>();
             string state = null;
-            Action<Enforce.BaseUserControl> click = Buttons("btnAdd", "btnUpdate", "btn核查", "btn查看");
-            List<string> texts = RunMenus(host, new[] { table + "/检查", table + "/检查", table + "/核查", table + "/检查" }, list =>
+            Action<Enforce.BaseUserControl> click = Buttons("btnAdd", "btn核查", "btnUpdate", "btn查看");
+            List<string> texts = RunMenus(host, new[] { table + "/检查", table + "/核查", table + "/检查", table + "/检查" }, list =>
             {
                 DataGridView grid = Ui.Find<DataGridView>(list, "dgvEnf");
                 if (state == null && grid.Rows.Count > 0) state = grid.Rows[0].Cells["状态"].Value.ToString();
@@ -106,7 +107,7 @@ namespace Tests
             });
             Assert.Equal(new[] { NotFound, "保存成功！", "保存成功！", "保存成功！" }, texts);
             Assert.Equal("新建", state);
-            Assert.Equal(new[] { true, false, true, false, false, true, false, false }, enabled);
+            Assert.Equal(new[] { true, false, false, true, true, false, false, false }, enabled);
             Supervision.监理单位质量控制体系检查表Row row = host.Store.Sup.监理单位质量控制体系检查表.Cast<Supervision.监理单位质量控制体系检查表Row>().Single();
             Assert.Equal(new[] { "示范监理公司", "赵六", "李华", "核查" }, new[] { row.监理单位, row.检查人签名, row.质量监督人员1姓名, row.状态 });
 

@@ -19,11 +19,6 @@ namespace Enforce
             get { return this.dr; }
         }
 
-        protected override 监督检查状态 CheckedState
-        {
-            get { return 监督检查状态.新建; }
-        }
-
         protected override string Save(DataTable changes)
         {
             return SupervisionInfo._BnsSupervision.Save002((BLL.SupService.Supervision.监理单位质量控制体系检查表DataTable)changes);

@@ -19,11 +19,6 @@ namespace Enforce
             get { return this.dr; }
         }
 
-        protected override 监督检查状态 CheckedState
-        {
-            get { return 监督检查状态.检查; }
-        }
-
         protected override string Save(DataTable changes)
         {
             return SupervisionInfo._BnsSupervision.Save005((BLL.SupService.Supervision.设备制造单位质量保证体系检查表DataTable)changes);

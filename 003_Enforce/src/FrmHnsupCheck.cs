@@ -9,7 +9,7 @@ namespace Enforce
 
     /// <summary>
     /// 监理、施工、设备制造单位体系检查表（FrmHnsup002/004/005）共用的编辑窗口：被检查单位及其资质、
-    /// 检查人签名、复查人签名和质量监督人员核查三段，按检查环节只开放其中一段，保存时写入状态
+    /// 检查人签名、复查人签名和质量监督人员核查三段，按检查环节只开放其中一段，复查和核查保存时写入状态
     /// </summary>
     public abstract class FrmHnsupCheck : Form
     {
@@ -62,11 +62,6 @@ namespace Enforce
         /// 正在编辑的行，即子类的dr
         /// </summary>
         protected abstract DataRow Row { get; }
-
-        /// <summary>
-        /// 检查环节保存后的状态
-        /// </summary>
-        protected abstract 监督检查状态 CheckedState { get; }
 
         /// <summary>
         /// 把共享表中的改动交给对应的SaveXXX，返回"OK"或错误信息
@@ -136,11 +131,9 @@ namespace Enforce
                         this.Row[column] = c.Text;
                     }
                 }
+                // 检查环节不改变状态：新行的状态由列表新增时给出
                 switch (this.enumState)
                 {
-                    case 监督检查环节.检查:
-                        this.Row["状态"] = this.CheckedState.ToString();
-                        break;
                     case 监督检查环节.复查:
                         this.Row["状态"] = 监督检查状态.复查.ToString();
                         break;
