@@ -1155,6 +1155,7 @@ namespace Enforce
             this.clb现场设计通知设计变更的审核及签发制度.Name = "clb现场设计通知设计变更的审核及签发制度";
             this.clb现场设计通知设计变更的审核及签发制度.Size = new System.Drawing.Size(493, 0x10);
             this.clb现场设计通知设计变更的审核及签发制度.TabIndex = 2;
+            this.clb现场设计通知设计变更的审核及签发制度.ItemCheck += new ItemCheckEventHandler(this.CheckedListBox_ItemCheck);
             //
             // clb单项设计技术交底制度
             //
@@ -1167,6 +1168,7 @@ namespace Enforce
             this.clb单项设计技术交底制度.Name = "clb单项设计技术交底制度";
             this.clb单项设计技术交底制度.Size = new System.Drawing.Size(493, 0x10);
             this.clb单项设计技术交底制度.TabIndex = 1;
+            this.clb单项设计技术交底制度.ItemCheck += new ItemCheckEventHandler(this.CheckedListBox_ItemCheck);
             //
             // label48
             //

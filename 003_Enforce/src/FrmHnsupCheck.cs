@@ -49,7 +49,8 @@ namespace Enforce
             this.btn保存.Click += new EventHandler(this.btnSave_Click);
             this.btnClose = new ToolStripButton("关闭(&C)", Properties.Resources.foldergreen) { Name = "btnClose" };
             this.btnClose.Click += (s, e) => this.DialogResult = DialogResult.Cancel;
-            this.toolStrip1 = new ToolStrip(this.btn保存, this.btnClose) { Name = "toolStrip1" };
+            this.toolStrip1 = new ToolStrip { Name = "toolStrip1" };
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.btn保存, this.btnClose });
             this.Controls.Add(this.tableLayoutPanel1);
             this.Controls.Add(this.toolStrip1);
             this.ClientSize = new Size(520, 50 + 15 * this.tableLayoutPanel1.Controls.Count);

@@ -312,8 +312,21 @@ namespace Enforce
             }
         }
 
+        /// <summary>
+        /// 系统工具按功能表中同名的功能授权，没有权限时提示
+        /// </summary>
+        private static bool IsHaveToolRight(string 显示文本)
+        {
+            SysConfig.功能Row fr = (SysConfig.功能Row)SysConfigInfo._sysdb.功能.Select("文书ID = 0 AND 显示文本 = '" + 显示文本 + "'")[0];
+            return SysConfigInfo.IsHaveFuncRight(fr.功能ID);
+        }
+
         private void btn案由范文_Click(object sender, EventArgs e)
         {
+            if (!IsHaveToolRight("案由范文"))
+            {
+                return;
+            }
             using (FrmSelectCaseReason frm = new FrmSelectCaseReason())
             {
                 if (frm.ShowDialog() != DialogResult.OK)
@@ -344,6 +357,10 @@ namespace Enforce
 
         private void btn客户端参数设置_Click(object sender, EventArgs e)
         {
+            if (!IsHaveToolRight("客户端参数设置"))
+            {
+                return;
+            }
             // 确定后各服务立即改用新的访问地址
             if (new FrmSys().ShowDialog() == DialogResult.OK)
             {
@@ -353,6 +370,10 @@ namespace Enforce
 
         private void btn权限分配_Click(object sender, EventArgs e)
         {
+            if (!IsHaveToolRight("权限分配"))
+            {
+                return;
+            }
             using (FrmSelectUser frm = new FrmSelectUser())
             {
                 frm.Text = "权限分配：选择执法人员";
@@ -376,6 +397,10 @@ namespace Enforce
 
         private void btn手写签名_Click(object sender, EventArgs e)
         {
+            if (!IsHaveToolRight("手写签名"))
+            {
+                return;
+            }
             using (FrmSignature frm = new FrmSignature())
             {
                 if (frm.ShowDialog() != DialogResult.OK)

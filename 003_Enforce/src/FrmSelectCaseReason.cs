@@ -64,7 +64,7 @@ namespace Enforce
 
         private void dgv案由_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex != 10) return;
+            if (e.ColumnIndex != 操作.Index) return;
             if (e.RowIndex < 0) return;
             SelectCR(Convert.ToInt32(dgv案由.Rows[e.RowIndex].Cells["案由ID"].Value));   
         }

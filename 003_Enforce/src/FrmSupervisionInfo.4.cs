@@ -571,7 +571,7 @@ namespace Enforce
             this.pages = new TabPage[] { this.tabPage2, this.tabPage3, this.tabPage4, this.tabPage5, this.tabPage6, this.tabPage7 };
             for (int i = 0; i < this.bss.Length; i++)
             {
-                this.bss[i].DataSource = SupervisionInfo._supervision.Tables[参建单位[i]];
+                this.bss[i].DataSource = new DataView(SupervisionInfo._supervision.Tables[参建单位[i]]);
                 this.bss[i].Filter = "水利工程质量监督注册登记ID = " + this.ID;
                 grids[i].AutoGenerateColumns = false;
                 grids[i].DataSource = this.bss[i];
