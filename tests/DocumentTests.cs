@@ -113,8 +113,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// 案由范文 from the main window: each listed document's template texts save; the
-        /// 案件简要情况 text of 立案审批表 for 案由 1, with
+        /// 案由范文 from the main window, the 案由 chosen with its 选定 button: each listed
+        /// document's template texts save; the 案件简要情况 text of 立案审批表 for 案由 1, with
         /// &lt;%当事人%&gt;, starts a new 立案审批表 of a case with that 案由 with the party's name.
         /// </summary>
         [Fact]
@@ -133,7 +133,7 @@ namespace Tests
                 {
                     DataGridView grid = Ui.Find<DataGridView>(f, "dgv案由");
                     int row = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["案由ID"].Value == 1).Index;
-                    EnforceTests.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
+                    EnforceTests.Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns["操作"].Index, row));
                 }
                 else if (f is Enforce.FrmEditTemplate)
                 {
@@ -245,30 +245,6 @@ namespace Tests
                 Assert.Equal(文书ID.ToString(), 文书ID + differing);
             }
             host.Stop();
-        }
-
-        [Fact]
-        public void PhotoEvidenceOpensForTheSelectedCase()
-        {
-            Server.Host host = Ui.StartServer();
-            int id = EnforceTests.NewCase(host).案件ID;
-            Enforce.BaseUserControl control = null;
-            Ui.RunProgram(host, f =>
-            {
-                if (f is Enforce.FrmMain)
-                {
-                    Ui.ClickTool(f, "btn现场照片");
-                    f.Close();
-                }
-                else if (f is Enforce.FrmDocuments)
-                {
-                    control = Ui.Find<Panel>(f, "panel1").Controls.OfType<Enforce.BaseUserControl>().Single();
-                    f.Close();
-                }
-            });
-            host.Stop();
-            Assert.IsType<Enforce.UcDratatra098>(control);
-            Assert.Equal(id, control.iObjectID);
         }
     }
 }

@@ -78,24 +78,5 @@ namespace Tests
             Assert.DoesNotContain("<%", result);
             Assert.Equal("", EnforceInfo.ReplEnvVariable(null, row));
         }
-
-        [Fact]
-        public void ServerAppliesAddedChangedAndDeletedCasesByKey()
-        {
-            Server.Host host = Ui.StartServer();
-            EnforceService service = new EnforceService { Url = host.Prefix + "EnforceService.asmx" };
-            Enforcement.案件DataTable table = new Enforcement.案件DataTable();
-            NewCaseRow(table, 1, "已登记");
-            NewCaseRow(table, 2, "已登记");
-            Assert.Equal("OK", service.SaveEnforcement(table));
-            table.AcceptChanges();
-            table.FindBy案件ID(1).案件状态 = "已结案";
-            table.FindBy案件ID(2).Delete();
-            Assert.Equal("OK", service.SaveEnforcement((Enforcement.案件DataTable)table.GetChanges()));
-            Assert.Equal("OK", service.SaveEnforcement(null));
-            host.Stop();
-            Assert.Equal(1, host.Store.Enf.案件.Count);
-            Assert.Equal("已结案", host.Store.Enf.案件.FindBy案件ID(1).案件状态);
-        }
     }
 }

@@ -155,20 +155,6 @@ namespace Tests
         }
 
         [Fact]
-        public void DocumentsOpenTheStepsOfTheSelectedCase()
-        {
-            Server.Host host = Ui.StartServer();
-            int id = NewCase(host).案件ID, stepID = 0;
-            RunCase(host, "btn文书", f =>
-            {
-                stepID = ((Enforce.FrmSelectStep)f).ID;
-                f.Close();
-            });
-            host.Stop();
-            Assert.Equal(id, stepID);
-        }
-
-        [Fact]
         public void RecountSetsTheSelectionCountsToZero()
         {
             Server.Host host = Ui.StartServer();

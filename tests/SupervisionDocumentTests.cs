@@ -23,7 +23,7 @@ namespace Tests
         /// tool button. Each list window goes to onList, every other form to onForm; a form they
         /// leave open is closed.
         /// </summary>
-        static List<string> RunMenus(Server.Host host, string[] entries, Action<Enforce.BaseUserControl> onList, Action<Form> onForm)
+        static List<string> RunMenus(Server.Host host, string[] entries, Action<Enforce.BaseUserControl> onList, Action<Form> onForm, int officer = 1)
         {
             return Ui.RunProgram(host, f =>
             {
@@ -48,7 +48,7 @@ namespace Tests
                     onForm(f);
                 }
                 if (f.Visible) f.Close();
-            });
+            }, officer);
         }
 
         /// <summary>Each list in turn clicks the next button, on its first row unless it adds.</summary>
@@ -333,6 +333,27 @@ namespace Tests
             Assert.Contains("picture\t" + Path.Combine(Application.StartupPath, "SealPicture4Print.png").Replace('\\', '/'), string.Join("\n", lines).Replace('\\', '/'));
             PrintTests.AssertPrinted(data, lines.Skip(1).ToArray());
             PrintTests.AssertPrinted(data, File.ReadAllLines(exported));
+        }
+
+        /// <summary>
+        /// An ordinary officer (李华: no 盖章, no 导出) gets the code's own refusals when sealing a
+        /// saved notice and exporting a work record.
+        /// </summary>
+        [Fact]
+        public void OrdinaryOfficerIsRefusedSealAndExport()
+        {
+            Server.Host host = Ui.StartServer();
+            SupervisionTests.Register(host);
+            const string table = "体系监督检查结果通知书";
+            int opened = 0;
+            List<string> texts = RunMenus(host, new[] { table, table, "质量监督工作记录表" }, Buttons("btnAdd"), f =>
+            {
+                string tool = new[] { "btn保存", "btn盖章", "btn导出" }[opened++];
+                Ui.ClickTool(f, tool);
+            }, 2);
+            host.Stop();
+            Assert.Equal(new[] { "保存成功！", "你没有盖章权限，请联系系统管理员！", NotFound, "你没有文书导出权限，请联系系统管理员！" }, texts);
+            Assert.False(host.Store.Sup.体系监督检查结果通知书[0].是否已盖章);
         }
     }
 }

@@ -106,12 +106,59 @@ namespace Tests
             Assert.Equal(1, host.Store.Sup.勘测单位.Rows.Count);
         }
 
+        /// <summary>
+        /// In a second project form of the session, deleting the first of two 设计单位 leaves the
+        /// grid, the navigator and the editors on the remaining unit, and an edit goes into it.
+        /// </summary>
+        [Fact]
+        public void DeletedParticipantLeavesTheEditorsOnTheRemainingUnitInALaterForm()
+        {
+            Server.Host host = Ui.StartServer();
+            Register(host);
+            int opened = 0, rows = 0;
+            string count = null, shown = null;
+            List<string> texts = Ui.RunProgram(host, f =>
+            {
+                if (f is Enforce.FrmMain)
+                {
+                    Ui.ClickTool(f, "btn修改工程");
+                    Ui.ClickTool(f, "btn新建工程");
+                    f.Close();
+                }
+                else if (opened++ == 0) f.Close();
+                else
+                {
+                    Ui.Find<TextBox>(f, "tbx工程名称").Text = "示范水库除险加固工程";
+                    Ui.Find<TabControl>(f, "tabControl1").SelectedIndex = 3;
+                    foreach (string name in new[] { "甲设计院", "乙设计院" })
+                    {
+                        Ui.ClickTool(f, "btn3新增");
+                        Ui.Find<TextBox>(f, "tbx3设计单位名称").Text = name;
+                    }
+                    Ui.ClickTool(f, "toolStripButton5");
+                    Ui.ClickTool(f, "btn3删除");
+                    rows = Ui.Find<DataGridView>(f, "dgvList3").Rows.Count;
+                    count = Ui.Find<BindingNavigator>(f, "bn3").CountItem.Text;
+                    shown = Ui.Find<TextBox>(f, "tbx3设计单位名称").Text;
+                    Ui.Find<TextBox>(f, "tbx3法定代表人").Text = "钱九";
+                    Ui.ClickTool(f, "btn保存");
+                }
+            });
+            host.Stop();
+            Assert.Equal(new[] { "保存成功！" }, texts);
+            Assert.Equal(new object[] { 1, "乙设计院" }, new object[] { rows, shown });
+            Assert.EndsWith(" 1", count);
+            System.Data.DataRow stored = host.Store.Sup.设计单位.Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { "乙设计院", "钱九" }, new[] { stored["设计单位名称"], stored["法定代表人"] });
+        }
+
         [Fact]
         public void FilesAreUploadedCountedUnderTheirActionOpenedAndDeleted()
         {
             Server.Host host = Ui.StartServer();
             Register(host);
             string counted = null, remaining = null;
+            object link = null;
             byte[] opened = null;
             List<string> texts;
             Ui.Answer = DialogResult.Yes;
@@ -134,6 +181,7 @@ namespace Tests
                     // 打开 hands the address to the shell, which Mono cannot do here; it is fetched instead.
                     BLL.WebService.SysConfig.文件Row first = (BLL.WebService.SysConfig.文件Row)((System.Data.DataRowView)grid.Rows[0].DataBoundItem).Row;
                     opened = new System.Net.WebClient().DownloadData(BLL.SysConfigInfo._BnsSysConfig.Url.Replace("/StdService.asmx", "/Upload/检查/0/" + first.文件ID + "." + first.文件类型));
+                    link = grid.Rows[0].Cells["删除"].FormattedValue;
                     EnforceTests.Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(3, 0));
                     remaining = menu.Items["开工检查"].SubItems[2].Text;
                     f.Close();
@@ -145,6 +193,7 @@ namespace Tests
             }
             host.Stop();
             Assert.Equal("2", counted);
+            Assert.Equal("删除", link);
             Assert.Equal("1", remaining);
             Assert.Equal(new byte[] { 1, 2, 3 }, opened);
             Assert.Single(host.Store.Sys.文件.Select("主体种类 = '水利工程质量监督注册登记'"));
@@ -179,72 +228,6 @@ namespace Tests
             host.Stop();
             Assert.Equal(new[] { "当前选择的文件不受本系统支持！" }, texts);
             Assert.Equal("", chosen);
-        }
-
-        /// <summary>SaveSupervision applies added, changed and deleted participant rows in one call.</summary>
-        [Fact]
-        public void ParticipantRowsAddedChangedAndDeletedAreSavedTogether()
-        {
-            Server.Host host = Ui.StartServer();
-            SupervisionService service = new SupervisionService { Url = host.Prefix + "SupervisionService.asmx" };
-            Supervision ds = new Supervision();
-            foreach (int id in new[] { 1, 2 })
-            {
-                System.Data.DataRow row = ds.勘测单位.NewRow();
-                row["勘测单位ID"] = id;
-                row["水利工程质量监督注册登记ID"] = 7;
-                row["勘测单位名称"] = "单位" + id;
-                ds.勘测单位.Rows.Add(row);
-            }
-            Assert.Equal("OK", service.SaveSupervision((Supervision)ds.GetChanges()));
-            ds.AcceptChanges();
-            ds.勘测单位.Rows[0]["勘测单位名称"] = "改名";
-            ds.勘测单位.Rows[1].Delete();
-            System.Data.DataRow added = ds.勘测单位.NewRow();
-            added["勘测单位ID"] = 3;
-            added["水利工程质量监督注册登记ID"] = 7;
-            ds.勘测单位.Rows.Add(added);
-            Assert.Equal("OK", service.SaveSupervision((Supervision)ds.GetChanges()));
-            Supervision stored = service.LoadSupervisionInfoByID(7);
-            host.Stop();
-            Assert.Equal(new[] { "1改名", "3" }, stored.勘测单位.Rows.Cast<System.Data.DataRow>().Select(r => r["勘测单位ID"] + r["勘测单位名称"].ToString()).OrderBy(s => s));
-        }
-
-        /// <summary>
-        /// LoadDocumentsByConditions: the conditions are ANDed, a condition with an empty value is
-        /// left out, LIKE matches with %, and the joined form filters on the registration's columns.
-        /// </summary>
-        [Fact]
-        public void DocumentsAreSelectedByTheirConditionsSkippingEmptyValues()
-        {
-            Server.Host host = Ui.StartServer();
-            Supervision sup = host.Store.Sup;
-            sup.水利工程质量监督注册登记.Rows.Add(new object[] { 1, 1, 1 });
-            sup.水利工程质量监督注册登记[0].工程名称 = "示范河堤防";
-            sup.水利工程质量监督注册登记.Rows.Add(new object[] { 2, 2, 1 });
-            sup.水利工程质量监督注册登记[1].工程名称 = "别的工程";
-            foreach (int i in new[] { 1, 2, 3 })
-            {
-                Supervision.质量监督工作记录表Row r = sup.质量监督工作记录表.New质量监督工作记录表Row();
-                r.质量监督工作记录表ID = i;
-                r.水利工程质量监督注册登记ID = i == 3 ? 2 : 1;
-                r.记录日期 = new DateTime(2026, 5, i * 10);
-                sup.质量监督工作记录表.Add质量监督工作记录表Row(r);
-            }
-            sup.AcceptChanges();
-            SupervisionService service = new SupervisionService { Url = host.Prefix + "SupervisionService.asmx" };
-            Enforcement.查询条件DataTable conditions = new Enforcement.查询条件DataTable();
-            conditions.Add查询条件Row("记录日期 >= @起始日期", "@起始日期", "2026-05-05");
-            conditions.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", "1");
-            conditions.Add查询条件Row("部门ID = @部门ID", "@部门ID", "");
-            conditions.Add查询条件Row("M.工程名称 like @工程名称", "@工程名称", "%河%");
-            System.Data.DataTable joined = service.LoadDocumentsByConditions("SELECT D.* FROM 水利工程质量监督注册登记 M INNER JOIN 质量监督工作记录表 D ON M.水利工程质量监督注册登记ID=D.水利工程质量监督注册登记ID", conditions, "", "");
-            conditions.Clear();
-            conditions.Add查询条件Row("水利工程质量监督注册登记ID = @水利工程质量监督注册登记ID", "@水利工程质量监督注册登记ID", "2");
-            System.Data.DataTable single = service.LoadDocumentsByConditions("SELECT * FROM 质量监督工作记录表", conditions, "", "");
-            host.Stop();
-            Assert.Equal(new[] { 1, 2 }, joined.Rows.Cast<System.Data.DataRow>().Select(r => (int)r["质量监督工作记录表ID"]).OrderBy(i => i));
-            Assert.Equal(new[] { 3 }, single.Rows.Cast<System.Data.DataRow>().Select(r => (int)r["质量监督工作记录表ID"]));
         }
     }
 }

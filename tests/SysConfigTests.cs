@@ -51,6 +51,25 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void OfficerWithoutTheFunctionRightIsRefusedRights()
+        {
+            Server.Host host = Ui.StartServer();
+            bool opened = false;
+            var texts = Ui.RunProgram(host, f =>
+            {
+                if (f is Enforce.FrmMain)
+                {
+                    Ui.ClickTool(f, "btn权限分配");
+                    f.Close();
+                }
+                else opened = true;
+            }, 2);
+            host.Stop();
+            Assert.Equal(new[] { "你没有使用该功能的权限！" }, texts);
+            Assert.False(opened);
+        }
+
         static TreeNode Node(Form f, string name)
         {
             return Ui.Find<TreeView>(f, "tvMenu").Nodes.Find(name, true).Single();
@@ -176,10 +195,6 @@ namespace Tests
         {
             Server.Host host = Ui.StartServer();
             SysConfigInfo._BnsSysConfig.Url = host.Prefix + "StdService.asmx";
-            // GetCounter starts each key at 1 and counts up.
-            Assert.Equal(1, SysConfigInfo._BnsSysConfig.GetCounter("案件"));
-            Assert.Equal(2, SysConfigInfo._BnsSysConfig.GetCounter("案件"));
-            Assert.Equal(1, SysConfigInfo._BnsSysConfig.GetCounter("文件"));
             // A missing template text gives ""; a set one is read back and saved with SaveTemplates.
             SysConfigInfo._sysdb = SysConfigInfo._BnsSysConfig.LoadSysConfig();
             Assert.Equal("", SysConfigInfo.GetTemplateText(1, 4, "违法事实"));

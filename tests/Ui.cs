@@ -80,17 +80,21 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the program from Program.Run against the server: logs in as the first officer and
-        /// hands every other form to onForm. Returns the message box texts.
+        /// Runs the program from Program.Run against the server: logs in as the given officer (the
+        /// administrator 张明 unless named) and hands every other form to onForm. Returns the
+        /// message box texts.
         /// </summary>
-        public static List<string> RunProgram(Server.Host host, Action<Form> onForm)
+        public static List<string> RunProgram(Server.Host host, Action<Form> onForm, int officer = 1)
         {
             BLL.Properties.Settings.Default.BLL_WebService_StdService = host.Prefix + "StdService.asmx";
             List<string> texts = null;
             Sta(() => texts = Watch(Enforce.Program.Run, f =>
             {
                 if (f is Enforce.FrmSelectUser && f.Text == "登录")
+                {
+                    Find<ComboBox>(f, "cbb执法人员").SelectedValue = officer;
                     Find<Button>(f, "btnOK").PerformClick();
+                }
                 else
                     onForm(f);
             }));
