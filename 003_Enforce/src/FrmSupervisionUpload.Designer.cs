@@ -115,7 +115,7 @@ namespace Enforce
             this.dgvList.Name = "dgvList";
             this.dgvList.ReadOnly = true;
             this.dgvList.RowHeadersVisible = false;
-            this.dgvList.RowTemplate.Height = 23;
+            this.dgvList.RowTemplate.Height = 26;
             this.dgvList.Size = new System.Drawing.Size(748, 301);
             this.dgvList.TabIndex = 1;
             this.dgvList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellContentClick);
