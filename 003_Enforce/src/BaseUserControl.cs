@@ -188,6 +188,19 @@ namespace Enforce
             MessageBox.Show("已导出到桌面！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
+        /// <summary>
+        /// 附件列表的CellFormatting：链接列的文字作为单元格的值，Mono下才显示链接并响应点击
+        /// </summary>
+        public static void ShowLinkText(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewLinkColumn link = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewLinkColumn;
+            if (link != null && e.RowIndex >= 0)
+            {
+                e.Value = link.Text;
+                e.FormattingApplied = true;
+            }
+        }
+
         private static void PrintExcel(string strTemplateName, string strDestFile, string[] strData)
         {
             string strTemplatePath = Application.StartupPath + "\\模板\\" + strTemplateName;

@@ -686,7 +686,7 @@ namespace Enforce
             this.dgvList.Size = new Size(581, 308);
             this.dgvList.TabIndex = 2;
             this.dgvList.CellContentClick += new DataGridViewCellEventHandler(this.dgvList_CellContentClick);
-            this.dgvList.CellFormatting += new DataGridViewCellFormattingEventHandler(this.dgvList_CellFormatting);
+            this.dgvList.CellFormatting += new DataGridViewCellFormattingEventHandler(BaseUserControl.ShowLinkText);
             // 
             // 证据名称
             // 
@@ -926,19 +926,6 @@ namespace Enforce
                 {
                     checkedListBox.SetItemCheckState(i, CheckState.Unchecked);
                 }
-            }
-        }
-
-        /// <summary>
-        /// 链接列的文字作为单元格的值，Mono下才显示链接并响应点击
-        /// </summary>
-        private void dgvList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            DataGridViewLinkColumn link = this.dgvList.Columns[e.ColumnIndex] as DataGridViewLinkColumn;
-            if (link != null && e.RowIndex >= 0)
-            {
-                e.Value = link.Text;
-                e.FormattingApplied = true;
             }
         }
 

@@ -119,7 +119,7 @@ namespace Enforce
             this.dgvList.Size = new System.Drawing.Size(748, 301);
             this.dgvList.TabIndex = 1;
             this.dgvList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellContentClick);
-            this.dgvList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvList_CellFormatting);
+            this.dgvList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(BaseUserControl.ShowLinkText);
             // 
             // 证据名称
             // 

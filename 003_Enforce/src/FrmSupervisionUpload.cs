@@ -92,19 +92,6 @@ namespace Enforce
         }
 
         /// <summary>
-        /// 链接列的文字作为单元格的值，Mono下才显示链接并响应点击
-        /// </summary>
-        private void dgvList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            DataGridViewLinkColumn link = this.dgvList.Columns[e.ColumnIndex] as DataGridViewLinkColumn;
-            if (link != null && e.RowIndex >= 0)
-            {
-                e.Value = link.Text;
-                e.FormattingApplied = true;
-            }
-        }
-
-        /// <summary>
         /// 在列表页面点击打开或删除文件
         /// </summary>
         /// <param name="sender"></param>

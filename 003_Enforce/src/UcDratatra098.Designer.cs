@@ -90,7 +90,7 @@ namespace Enforce
             this.dgvList.Size = new System.Drawing.Size(581, 388);
             this.dgvList.TabIndex = 0;
             this.dgvList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvList_CellContentClick);
-            this.dgvList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvList_CellFormatting);
+            this.dgvList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(BaseUserControl.ShowLinkText);
             // 
             // 证据名称
             // 

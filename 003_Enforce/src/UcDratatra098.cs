@@ -36,19 +36,6 @@ namespace Enforce
             SysConfigInfo._sysdb.文件.Merge(SysConfigInfo._BnsSysConfig.LoadAttachmentsByObjectTypeAndID(主体种类.案件, iObjectID));
         }
 
-        /// <summary>
-        /// 链接列的文字作为单元格的值，Mono下才显示链接并响应点击
-        /// </summary>
-        private void dgvList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            DataGridViewLinkColumn link = this.dgvList.Columns[e.ColumnIndex] as DataGridViewLinkColumn;
-            if (link != null && e.RowIndex >= 0)
-            {
-                e.Value = link.Text;
-                e.FormattingApplied = true;
-            }
-        }
-
         private void dgvList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // A negative row index is a click on the header row, which has no data.
