@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Windows.Forms;
 using Common;
@@ -88,6 +89,33 @@ namespace Tests
                     Ui.Click(frm, "btnOK");
                 }
             });
+        }
+
+        [Fact]
+        public void MalformedAddressGivesTheStartsMessageAndFrmSysAndTheCorrectedOneTheLogin()
+        {
+            Server.Host host = Ui.StartServer();
+            BLL.Properties.Settings.Default.BLL_WebService_StdService = "localhost/MainService/StdService.asmx";
+            bool sawSys = false, sawLogin = false;
+            List<string> texts = null;
+            Ui.Sta(() => texts = Ui.Watch(Enforce.Program.Run, f =>
+            {
+                if (f is FrmSys)
+                {
+                    sawSys = true;
+                    Ui.Find<TextBox>(f, "tbxUrl").Text = host.Prefix + "StdService.asmx";
+                    Ui.Find<Button>(f, "btnOK").PerformClick();
+                }
+                else if (f is Enforce.FrmSelectUser)
+                {
+                    sawLogin = true;
+                    f.Close();
+                }
+            }));
+            host.Stop();
+            Assert.StartsWith("无法读取服务端软件的系统配置！", Assert.Single(texts));
+            Assert.True(sawSys);
+            Assert.True(sawLogin);
         }
 
         [Fact]

@@ -364,7 +364,14 @@ namespace Enforce
             // 确定后各服务立即改用新的访问地址
             if (new FrmSys().ShowDialog() == DialogResult.OK)
             {
-                Program.PointProxies();
+                try
+                {
+                    Program.PointProxies();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("服务端软件的访问地址有误，请重新设置！" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
         }
 

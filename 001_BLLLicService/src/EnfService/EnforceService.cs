@@ -10,10 +10,6 @@ namespace BLL.EnfService {
     [WebServiceBinding(Name = "EnforceServiceSoap", Namespace = "http://tempuri.org/")]
     public partial class EnforceService : SoapHttpClientProtocol {
 
-        public EnforceService() {
-            this.Url = global::BLL.Properties.Settings.Default.BLL_WebService_StdService.Replace("/StdService.asmx", "/EnforceService.asmx");
-        }
-
         [SoapDocumentMethod("http://tempuri.org/LoadEnforcementsByOrganID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public Enforcement.案件DataTable LoadEnforcementsByOrganID(int 执法机构ID) {
             object[] results = this.Invoke("LoadEnforcementsByOrganID", new object[] { 执法机构ID });

@@ -10,10 +10,6 @@ namespace BLL.SupService {
     [WebServiceBinding(Name = "SupervisionServiceSoap", Namespace = "http://tempuri.org/")]
     public partial class SupervisionService : SoapHttpClientProtocol {
 
-        public SupervisionService() {
-            this.Url = global::BLL.Properties.Settings.Default.BLL_WebService_StdService.Replace("/StdService.asmx", "/SupervisionService.asmx");
-        }
-
         [SoapDocumentMethod("http://tempuri.org/LoadSupervisionsByOrganID", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public Supervision.水利工程质量监督注册登记DataTable LoadSupervisionsByOrganID(int 执法机构ID) {
             object[] results = this.Invoke("LoadSupervisionsByOrganID", new object[] { 执法机构ID });

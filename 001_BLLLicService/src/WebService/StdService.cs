@@ -10,10 +10,6 @@ namespace BLL.WebService {
     [WebServiceBinding(Name = "StdServiceSoap", Namespace = "http://tempuri.org/")]
     public partial class StdService : SoapHttpClientProtocol {
 
-        public StdService() {
-            this.Url = global::BLL.Properties.Settings.Default.BLL_WebService_StdService;
-        }
-
         [SoapDocumentMethod("http://tempuri.org/TestConn", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public string TestConn() {
             object[] results = this.Invoke("TestConn", new object[0]);
