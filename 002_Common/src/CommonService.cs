@@ -331,8 +331,10 @@ namespace Common
 
             try
             {
-                System.Data.DataTable dt = new System.Data.DataTable();
-                dt.ReadXml(xmlReader);
+                System.Data.DataSet ds = new System.Data.DataSet();
+                ds.ReadXml(xmlReader);
+                System.Data.DataTable dt = ds.Tables[0];
+                ds.Tables.Remove(dt);
                 return dt;
             }
             catch (Exception ex)
