@@ -127,7 +127,7 @@ namespace Enforce
             Assembly asm = Assembly.GetAssembly(onwType);
 
 
-            ctl = (BaseUserControl)asm.CreateInstance(asmClassName);
+            ctl = (BaseUserControl)asm.CreateInstance(onwType.FullName);
 
             // The case ID is assigned before InitControls and ShowData run.
             this.ctl.iObjectID = EnforcementID;
