@@ -211,20 +211,26 @@ namespace Enforce
                 erow.承办人2姓名 = this.cbb承办人2.Text;
                 erow.承办人2证件号 = this.tbx承办人2证件号.Text;
                 erow.承办人2职务 = this.tbx承办人2职务.Text;
-                // Every save writes the hearing and reduction fields back to empty or 0, for an
-                // existing case as well as a new one.
-                erow.听证主持人ID = 0;
-                erow.听证主持人姓名 = "";
-                erow.听证主持人单位 = "";
-                erow.听证主持人职务 = "";
-                erow.听证记录人ID = 0;
-                erow.听证记录人姓名 = "";
-                erow.听证记录人单位 = "";
-                erow.听证记录人职务 = "";
+                // A new case starts with the hearing and reduction fields empty or 0. An existing
+                // case keeps the values already stored.
+                if (erow.RowState == DataRowState.Detached)
+                {
+                    erow.听证主持人ID = 0;
+                    erow.听证主持人姓名 = "";
+                    erow.听证主持人单位 = "";
+                    erow.听证主持人职务 = "";
+                    erow.听证记录人ID = 0;
+                    erow.听证记录人姓名 = "";
+                    erow.听证记录人单位 = "";
+                    erow.听证记录人职务 = "";
+                }
                 erow.应罚金额 = Convert.ToInt32(this.tbx处罚决定.Tag);
-                erow.减免金额 = 0;
-                erow.减免人姓名 = "";
-                erow.减免时间 = "";
+                if (erow.RowState == DataRowState.Detached)
+                {
+                    erow.减免金额 = 0;
+                    erow.减免人姓名 = "";
+                    erow.减免时间 = "";
+                }
                 erow.违法事实 = this.tbx违法事实.Text;
                 erow.违反规定 = this.tbx违反规定.Text;
                 erow.违反规定内容 = this.tbx违反规定内容.Text;
@@ -393,6 +399,12 @@ namespace Enforce
             // The cast and the column names require cbb承办人2 to be bound to rows with 执法证号 and 职务
             // columns.
             DataRowView row = (DataRowView)this.cbb承办人2.SelectedItem;
+            if (row == null)
+            {
+                this.tbx承办人2证件号.Text = "";
+                this.tbx承办人2职务.Text = "";
+                return;
+            }
             this.tbx承办人2证件号.Text = row["执法证号"].ToString();
             this.tbx承办人2职务.Text = row["职务"].ToString();
         }
@@ -400,6 +412,12 @@ namespace Enforce
         {
             // The same requirement applies to cbb承办人1.
             DataRowView row = (DataRowView)this.cbb承办人1.SelectedItem;
+            if (row == null)
+            {
+                this.tbx承办人1证件号.Text = "";
+                this.tbx承办人1职务.Text = "";
+                return;
+            }
             this.tbx承办人1证件号.Text = row["执法证号"].ToString();
             this.tbx承办人1职务.Text = row["职务"].ToString();
         }
