@@ -82,6 +82,7 @@ namespace Enforce
             // Cleared on every click so the decision is rebuilt from scratch. Text left over from
             // an earlier click that failed validation is discarded here.
             this.处罚决定 = "";
+            this.应罚金额 = 0;
             // xh counts only ticked entries, so the numbers stay consecutive. The order is fixed
             // by this method, e.g. warning plus fine gives "1、给予警告，2、罚款…".
             int xh = 0;
