@@ -252,8 +252,7 @@ namespace Enforce
                 {
                     WebClient client = new System.Net.WebClient();
                     // The metadata row is saved before the file is sent. If this upload throws,
-                    // the row stays committed and the count is refreshed without the file existing
-                    // on the server.
+                    // the saved row is deleted again.
                     client.UploadFile(SysConfigInfo._BnsSysConfig.Url.Replace("/StdService.asmx", "/AcceptPhotos.aspx"
                     + "?TYPE=" + BLL.WebService.附件类型.检查.ToString()
                     + "&ID=" + dr.文件ID.ToString()
@@ -268,6 +267,9 @@ namespace Enforce
                 }
                 catch (Exception ex)
                 {
+                    dr.Delete();
+                    if (SysConfigInfo._BnsSysConfig.SaveAttachments(dt文件.GetChanges() as BLL.WebService.SysConfig.文件DataTable) == "OK")
+                        dt文件.AcceptChanges();
                     MessageBox.Show("文件上传失败！" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
