@@ -119,6 +119,10 @@ namespace Enforce
                 row.顺序号 = SysConfigInfo._BnsSysConfig.GetCounter("行政处罚委托书;" + row.年份.ToString() + ";" + SysConfigInfo.CurrentOrganID);
                 row.文号 = string.Format("{0}委字〔{1}〕第{2}号", row.地区简称, row.年份, row.顺序号);
             }
+            else
+            {
+                row.文号 = tbx文号.Text;
+            }
 
             row.委托机关 = tbx委托机关.Text;
             row.委托机关法定代表人 = tbx委托机关法定代表人.Text;
@@ -169,7 +173,7 @@ namespace Enforce
             }
             // The permission check runs before the data check, so a user without rights sees the
             // permission message even when there is nothing to seal.
-            if (dt行政处罚委托书.Count == 0)  //没有行政处罚委托书数据
+            if (dt行政处罚委托书.Count == 0 || dt行政处罚委托书[0].RowState == System.Data.DataRowState.Added)  //没有行政处罚委托书数据
             {
                 MessageBox.Show("没有要盖章的行政处罚委托书数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
