@@ -123,6 +123,7 @@ namespace Enforce
                 // four-digit 年份.
                 dr.文号 = string.Format("{0}调字〔{1}〕第{2}号", dr.地区简称, dr.年份, dr.顺序号);
             }
+            else dr.文号 = tbx文号.Text;
             dr.被调查询问单位 = tbx被调查询问单位.Text;
             dr.调查询问时间 = dtp调查询问时间.Value;
             dr.调查询问地点 =tbx调查询问地点.Text;
@@ -155,7 +156,7 @@ namespace Enforce
                 MessageBox.Show("你没有盖章权限，请联系系统管理员！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (dt调查询问通知书.Count == 0)
+            if (dt调查询问通知书.Count == 0 || dt调查询问通知书[0].RowState == System.Data.DataRowState.Added)
             {
                 MessageBox.Show("没有要盖章的调查询问通知书数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -172,6 +173,7 @@ namespace Enforce
             string sMsg = BLL.EnforceInfo._BnsEnforcement.Save003(dt调查询问通知书);
             if (sMsg != "OK")
             {
+                dr.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + sMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
