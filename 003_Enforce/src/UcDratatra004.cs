@@ -204,6 +204,11 @@ namespace Enforce
                 MessageBox.Show("必须填写案件简要情况！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (cbb承办人2.SelectedItem == null)
+            {
+                MessageBox.Show("必须选择协办人！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
 			BLL.EnfService.Enforcement.立案审批表Row dr;
 			if (BLL.EnforceInfo._enforcement.立案审批表.Count == 0)
