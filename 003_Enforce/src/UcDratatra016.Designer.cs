@@ -184,7 +184,7 @@ namespace Enforce
             //保存案件相关信息
             dr.案件Row.案件名称 = tbx案件名称.Text;
             dr.案件Row.听证主持人ID = Convert.ToInt32(cbb主持人.SelectedValue);
-            dr.案件Row.听证记录人姓名 = cbb主持人.Text;
+            dr.案件Row.听证主持人姓名 = cbb主持人.Text;
             dr.案件Row.听证主持人职务 = tbx主持人职务.Text;
             dr.案件Row.听证记录人ID = Convert.ToInt32(cbb记录人.SelectedValue);
             dr.案件Row.听证记录人姓名 = cbb记录人.Text;
