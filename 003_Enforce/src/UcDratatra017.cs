@@ -242,6 +242,15 @@ namespace Enforce
             // Changes are accepted only after a successful save. After a failure they stay
             // pending, so the next save sends them again.
             BLL.EnforceInfo._enforcement.行政处罚审批表.AcceptChanges();
+            // The main facts belong to the case row, so the case is saved after the approval form.
+            BLL.EnforceInfo._enforcement.案件.FindBy案件ID(this.iObjectID).违法事实 = rtb主要违法事实.Text;
+            bn = BLL.EnforceInfo._BnsEnforcement.SaveEnforcement(BLL.EnforceInfo._enforcement.案件.GetChanges() as BLL.EnfService.Enforcement.案件DataTable);
+            if (bn != "OK")
+            {
+                MessageBox.Show("保存失败！错误信息为：【" + bn + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            BLL.EnforceInfo._enforcement.案件.AcceptChanges();
             MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         public override void SaveTemplateData(int iCaseReason)
