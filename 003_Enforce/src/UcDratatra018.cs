@@ -128,6 +128,7 @@ namespace Enforce
                 MessageBox.Show("保存失败！" + msg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            EnforceInfo._enforcement.行政处罚事先告知书.AcceptChanges();
             // The facts, evidence and procedure type belong to the case row, not the notice row,
             // so they are saved separately after the notice succeeds.
             dr.案件Row.违法事实 = tbx违法事实.Text;
@@ -143,11 +144,9 @@ namespace Enforce
             }
             else
             {
-                // Changes are accepted only after both saves report "OK"; if the case save fails,
-                // the notice rows keep their pending state, so the next save sends the notice
-                // again.
+                // Notice changes are accepted as soon as the notice save reports "OK"; case
+                // changes are accepted only after the case save reports "OK".
                 EnforceInfo._enforcement.案件.AcceptChanges();
-                EnforceInfo._enforcement.行政处罚事先告知书.AcceptChanges();
                 tbx文号.Text = dr.文号;
                 MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
