@@ -177,6 +177,7 @@ namespace Enforce
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            EnforceInfo._enforcement.行政处罚听证告知书.AcceptChanges();
 
             // These three text boxes belong to the case row, not the notice. They are copied only
             // after the notice save has returned "OK".
@@ -193,10 +194,9 @@ namespace Enforce
             }
             else
             {
-                // Changes are accepted only after both saves succeed. If the case save fails, both
-                // tables keep their pending changes, and the next save sends them again.
+                // Case changes are accepted only after the case save succeeds. If it fails, the case
+                // table keeps its pending changes, and the next save sends them again.
                 EnforceInfo._enforcement.案件.AcceptChanges();
-                EnforceInfo._enforcement.行政处罚听证告知书.AcceptChanges();
 
                 // Shows the number the save actually stored, including one generated above.
                 tbx文号.Text = dr.文号;
@@ -241,6 +241,7 @@ namespace Enforce
             {
                 MessageBox.Show("保存失败！" + strRetValue, "出错提示",
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
+                dr.是否已盖章 = false;
             }
             else
             {
