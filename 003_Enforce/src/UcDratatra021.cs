@@ -228,7 +228,7 @@ namespace Enforce
             printValues[9] = dr.听证会时间.Hour.ToString();
             printValues[10] = dr.听证会时间.Minute.ToString();
             printValues[11] = dr.听证会地点;
-            printValues[12] = dr.案件Row.听证记录人单位 + dr.案件Row.听证记录人职务 + dr.案件Row.听证记录人姓名;
+            printValues[12] = dr.案件Row.听证主持人单位 + dr.案件Row.听证主持人职务 + dr.案件Row.听证主持人姓名;
             printValues[13] = dr.案件Row.听证记录人单位 + dr.案件Row.听证记录人职务 + dr.案件Row.听证记录人姓名;
             // The recusal deadline fills only month and day. The other deadline also includes the
             // year.
