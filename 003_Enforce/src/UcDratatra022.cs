@@ -413,14 +413,14 @@ namespace Enforce
             // the current organ, whichever person is picked.
             DataRowView selectItem = (DataRowView)(cbb记录人.SelectedItem);
             tbx记录人单位.Text = SysConfigInfo.CurrentOrgan.机构名称;
-            tbx记录人职务.Text = selectItem["职务"].ToString();
+            tbx记录人职务.Text = selectItem == null ? string.Empty : selectItem["职务"].ToString();
         }
 
         private void cbb主持人_SelectedIndexChanged(object sender, EventArgs e)
         {
             DataRowView selectItem = (DataRowView)(cbb主持人.SelectedItem);
             tbx主持人单位.Text = SysConfigInfo.CurrentOrgan.机构名称;
-            tbx主持人职务.Text = selectItem["职务"].ToString();
+            tbx主持人职务.Text = selectItem == null ? string.Empty : selectItem["职务"].ToString();
         }
     }
 }
