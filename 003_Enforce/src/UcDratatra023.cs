@@ -308,6 +308,10 @@ namespace Enforce
             // filled by FillUsersDropDownList. A cast or column lookup fails if the binding is
             // different.
             DataRowView drv = (DataRowView)cbb记录人.SelectedItem;
+            if (drv == null)
+            {
+                return;
+            }
             this.tbx记录人执法证号.Text = drv["执法证号"].ToString();
         }
         /// <summary> 
