@@ -98,10 +98,13 @@ namespace Enforce
             // as row 0.
             EnforceInfo._enforcement.不予行政处罚决定书.Clear();
             EnforceInfo._enforcement.不予行政处罚决定书.Merge(EnforceInfo._BnsEnforcement.Load026ByID(iObjectID));
+            pic公章.ImageLocation = null;
             // With no saved document, the review bodies default to the current organ's settings;
-            // the number box and date keep whatever they held.
+            // the number box is emptied and the date reset.
             if (EnforceInfo._enforcement.不予行政处罚决定书.Rows.Count == 0)
             {
+                tbx文号.Text = "";
+                dtp日期.Value = DateTime.Now;
                 tbx上级机关.Text = SysConfigInfo.CurrentOrgan.上级机关;
                 tbx人民政府.Text = SysConfigInfo.CurrentOrgan.人民政府;
             }
@@ -112,8 +115,7 @@ namespace Enforce
                 tbx上级机关.Text = drNcl.上级机关;
                 tbx人民政府.Text = drNcl.人民政府;
                 dtp日期.Value = drNcl.日期;
-                // The seal image is only set here, never cleared, so after showing a sealed
-                // document it can remain when an unsealed one is shown.
+                // The seal image is cleared above and set here only for a sealed document.
                 if (drNcl.是否已盖章)
                     pic公章.ImageLocation = SysConfigInfo.GetSealPictureUrl(drNcl.案件Row.执法机构ID);
             }
