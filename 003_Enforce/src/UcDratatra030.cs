@@ -164,6 +164,10 @@ namespace Enforce
                 return;
             }
 
+            // The approval form's changes are accepted as soon as its own save has returned "OK",
+            // so a failed case save does not resend it as a new insert.
+            BLL.EnforceInfo._enforcement.行政处罚案件结案审批表.AcceptChanges();
+
             // Only the authority head's signature closes the case. The closing date is that
             // signer's date, not today. The case row is saved only after the approval form has
             // saved successfully.
@@ -173,8 +177,8 @@ namespace Enforce
                 dr.案件Row.结案日期 = dtp主管部门负责人签名日期.Value;
 
                 // GetChanges returns only the modified 案件 rows. If this save fails, the return
-                // skips both AcceptChanges calls, so the edits stay pending and are sent again on
-                // the next save.
+                // skips the AcceptChanges call for 案件, so its edits stay pending and are sent
+                // again on the next save.
                 BLL.EnfService.Enforcement.案件DataTable drr = (BLL.EnfService.Enforcement.案件DataTable)BLL.EnforceInfo._enforcement.案件.GetChanges();
                 s = BLL.EnforceInfo._BnsEnforcement.SaveEnforcement(drr);
                 if (s != "OK")
@@ -186,9 +190,6 @@ namespace Enforce
                 BLL.EnforceInfo._enforcement.案件.AcceptChanges();
             }
 
-            // Changes are accepted only after every server save has returned "OK". If this is
-            // moved earlier, a failed save leaves nothing for GetChanges to resend.
-            BLL.EnforceInfo._enforcement.行政处罚案件结案审批表.AcceptChanges();
             MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
