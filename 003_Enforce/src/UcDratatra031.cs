@@ -216,6 +216,10 @@ namespace Enforce
                 // With 顺序号 = 5, the result is 地区简称 + "当罚字〔" + year + "〕第5号".
                 dr.文号 = string.Format("{0}当罚字〔{1}〕第{2}号", dr.地区简称, dr.年份, dr.顺序号);
             }
+            else
+            {
+                dr.文号 = tbx文号.Text;
+            }
             dr.案由ID = Convert.ToInt32(cbb案由.SelectedValue);
             dr.案由 = cbb案由.Text;
             dr.当事人 = tbx当事人.Text;
@@ -271,7 +275,7 @@ namespace Enforce
                 MessageBox.Show("你没有盖章权限，请联系系统管理员！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (dt当场行政处罚决定书.Count == 0)
+            if (dt当场行政处罚决定书.Count == 0 || dt当场行政处罚决定书[0].RowState == DataRowState.Added)
             {
                 MessageBox.Show("没有要盖章的当场行政处罚决定书数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
