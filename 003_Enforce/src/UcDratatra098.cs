@@ -18,6 +18,8 @@ namespace Enforce
 {
     public partial class UcDratatra098 : BaseUserControl
     {
+        private static bool bExported = false;
+
         public UcDratatra098()
         {
             InitializeComponent();
@@ -98,8 +100,10 @@ namespace Enforce
         {
             // The export always goes to the same desktop file name. Because DisplayAlerts is
             // turned off, an existing file is overwritten without asking.
+            bExported = false;
             PrintExcel(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\现场照片说明.xlsx");
-            MessageBox.Show("已导出为桌面“现场照片说明.xlsx”文件！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (bExported)
+                MessageBox.Show("已导出为桌面“现场照片说明.xlsx”文件！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private static void PrintExcel(string strDestFile)
@@ -178,6 +182,7 @@ namespace Enforce
                 else
                 {
                     oSheet.SaveAs(strDestFile);
+                    bExported = true;
                 }
             }
             catch (Exception ex)
@@ -256,6 +261,7 @@ namespace Enforce
                       (文件DataTable)SysConfigInfo._sysdb.文件.GetChanges());
                 if (strResult != "OK")
                 {
+                    newRow.RejectChanges();
                     MessageBox.Show("数据保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
