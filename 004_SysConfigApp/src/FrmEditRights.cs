@@ -260,10 +260,10 @@ namespace SysConfigApp
 
             // Stale rights are deleted before checked nodes are added, so a function that is
             // unchecked or no longer in the tree loses its row.
-            foreach (功能权限Row drh in SysConfigInfo._sysdb.功能权限) {
+            foreach (功能权限Row drh in SysConfigInfo._sysdb.功能权限.Select()) {
                 if (drh.人员ID != dr.人员ID)
                     continue;
-                var dv = tvMenu.Nodes.Find(drh.功能ID.ToString(), true);
+                var dv = Array.FindAll(tvMenu.Nodes.Find(drh.功能ID.ToString(), true), n => n.Level == 3);
                 if (dv.Length == 0) {
                     drh.Delete();
                     continue;
