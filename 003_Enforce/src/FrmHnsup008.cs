@@ -142,8 +142,8 @@ namespace Enforce
                 return;
             }
 
-            // The flag is set before saving so that GetChanges includes it. On failure the flag
-            // stays set in memory until the form closes and RejectChanges clears it.
+            // The flag is set before saving so that GetChanges includes it, and cleared again if
+            // the save fails.
             dr.是否已盖章 = true;
             体系监督检查结果通知书DataTable dt = (体系监督检查结果通知书DataTable)SupervisionInfo._supervision.体系监督检查结果通知书.GetChanges();
             string strResult = SupervisionInfo._BnsSupervision.Save008(dt);
@@ -152,7 +152,11 @@ namespace Enforce
                 SupervisionInfo._supervision.体系监督检查结果通知书.AcceptChanges();
                 pic公章.ImageLocation = SysConfigInfo.GetSealPictureUrl(dr.水利工程质量监督注册登记Row.执法机构ID);
             }
-            else MessageBox.Show("保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+            {
+                dr.是否已盖章 = false;
+                MessageBox.Show("保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btnPrintExcel_Click(object sender, EventArgs e)

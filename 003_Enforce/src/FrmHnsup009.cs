@@ -97,13 +97,13 @@ namespace Enforce
             }
             else
             {
-                // The sealed flag is set before saving, so a failed save leaves it true in memory
-                // until the form closes and RejectChanges clears it.
+                // The sealed flag is set before saving and cleared again if the save fails.
                 this.dr.是否已盖章 = true;
                 质量监督检查结果通知书DataTable dt = (质量监督检查结果通知书DataTable)SupervisionInfo._supervision.质量监督检查结果通知书.GetChanges();
                 string r = SupervisionInfo._BnsSupervision.Save009(dt);
                 if (r != "OK")
                 {
+                    this.dr.是否已盖章 = false;
                     MessageBox.Show("保存失败！" + r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

@@ -195,6 +195,7 @@ namespace Enforce
                 string s返回 = BLL.EnforceInfo._BnsEnforcement.Save001(dt行政处罚委托书);
                 if (s返回 != "OK")
                 {
+                    dr.是否已盖章 = false;
                     MessageBox.Show("保存失败！" + s返回, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else

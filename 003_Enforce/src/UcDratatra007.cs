@@ -163,6 +163,7 @@ namespace Enforce
                 string str = BLL.EnforceInfo._BnsEnforcement.Save007((BLL.EnfService.Enforcement.责令停止水事违法行为通知书DataTable)BLL.EnforceInfo._enforcement.责令停止水事违法行为通知书.GetChanges());
                 if (str != "OK")
                 {
+                    row.是否已盖章 = false;
                     MessageBox.Show("保存失败！" + str, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else

@@ -240,6 +240,7 @@ namespace Enforce
             string strMessage = EnforceInfo._BnsEnforcement.Save008(EnforceInfo._enforcement.责令限期改正通知书.GetChanges() as 责令限期改正通知书DataTable);
             if (strMessage != "OK")
             {
+                drDocument000.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + strMessage, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

@@ -268,6 +268,7 @@ namespace Enforce
             string r = EnforceInfo._BnsEnforcement.Save010((BLL.EnfService.Enforcement.抽样取证通知书DataTable)EnforceInfo._enforcement.抽样取证通知书.GetChanges());
             if (r != "OK")
             {
+                newDr.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else

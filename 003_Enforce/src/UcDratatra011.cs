@@ -379,12 +379,12 @@ namespace Enforce
                 MessageBox.Show("当前执法文书已盖章，无需重复盖章！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // If the save fails, the flag stays true in memory without AcceptChanges. A later Save
-            // or Seal in the same session will send it again.
+            // If the save fails, the flag is cleared again.
             dr.是否已盖章 = true;
             string strMsg = BLL.EnforceInfo._BnsEnforcement.Save011(BLL.EnforceInfo._enforcement.抽样取证物品处理通知书.GetChanges() as BLL.EnfService.Enforcement.抽样取证物品处理通知书DataTable);
             if (strMsg != "OK")
             {
+                dr.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + strMsg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

@@ -154,7 +154,7 @@ namespace Enforce
             string s = BLL.EnforceInfo._BnsEnforcement.Save013(
                 (BLL.EnfService.Enforcement.先行登记保存证据通知书DataTable)BLL.EnforceInfo._enforcement.先行登记保存证据通知书.GetChanges());
             if (s != "OK")
-            { MessageBox.Show("保存失败！" + s, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            { dr.是否已盖章 = false; MessageBox.Show("保存失败！" + s, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             else
             {
                 BLL.EnforceInfo._enforcement.先行登记保存证据通知书.AcceptChanges();

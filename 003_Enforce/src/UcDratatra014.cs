@@ -294,6 +294,7 @@ namespace Enforce
 
             if (strRet != "OK")
             {
+                BLL.EnforceInfo._enforcement.先行登记保存证据物品处理通知书[0].是否已盖章 = false;
                 MessageBox.Show("保存失败！" + strRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else

@@ -182,6 +182,7 @@ namespace Enforce
                     EnforceInfo._enforcement.行政处罚事先告知书.GetChanges());
             if (msg != "OK")
             {
+                dr.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + msg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

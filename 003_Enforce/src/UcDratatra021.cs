@@ -174,6 +174,7 @@ namespace Enforce
                 (EnfService.Enforcement.行政处罚听证通知书DataTable)EnforceInfo._enforcement.行政处罚听证通知书.GetChanges());
             if (strReturn != "OK")
             {
+                drNotice.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + strReturn, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

@@ -209,14 +209,14 @@ namespace Enforce
                 MessageBox.Show("当前执法文书已盖章，无需重复盖章！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // The flag is set locally before saving; if the save fails it stays true in memory
-            // while the stored row does not, and a later Save sends it along with other edits.
+            // The flag is set locally before saving and cleared again if the save fails.
             dr.是否已盖章 = true;
 
             #region Update database
             string sMessageBoxText = EnforceInfo._BnsEnforcement.Save026((Enforcement.不予行政处罚决定书DataTable)EnforceInfo._enforcement.不予行政处罚决定书.GetChanges());
             if (sMessageBoxText != "OK")
             {
+                dr.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + sMessageBoxText, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

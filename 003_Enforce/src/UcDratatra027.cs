@@ -252,6 +252,7 @@ namespace Enforce
             string result = BLL.EnforceInfo._BnsEnforcement.Save027(BLL.EnforceInfo._enforcement.行政处罚决定书.GetChanges() as 行政处罚决定书DataTable);
             if (result != "OK")
             {
+                dr.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + result, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

@@ -292,6 +292,7 @@ namespace Enforce
             string result = BLL.EnforceInfo._BnsEnforcement.Save031(dt当场行政处罚决定书);
             if (result != "OK")
             {
+                dr.是否已盖章 = false;
                 MessageBox.Show("保存失败！" + result, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
