@@ -1019,10 +1019,11 @@ namespace Enforce
                 m_FileRow.拍照地点 = tbx拍摄地点.Text;
                 SysConfigInfo._sysdb.文件.Add文件Row(m_FileRow);
                 // The attachment row is saved on the server before the file bytes are uploaded. If
-                // the upload fails, the record remains with no file behind it.
+                // the upload fails, the saved row is deleted again.
                 string result = SysConfigInfo._BnsSysConfig.SaveAttachments((文件DataTable)SysConfigInfo._sysdb.文件.GetChanges());
                 if (result != "OK")
                 {
+                    m_FileRow.RejectChanges();
                     MessageBox.Show("数据保存失败！" + result, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -1040,6 +1041,9 @@ namespace Enforce
                 }
                 catch (Exception eex)
                 {
+                    m_FileRow.Delete();
+                    if (SysConfigInfo._BnsSysConfig.SaveAttachments((文件DataTable)SysConfigInfo._sysdb.文件.GetChanges()) == "OK")
+                        SysConfigInfo._sysdb.文件.AcceptChanges();
                     MessageBox.Show("文件上传失败！" + eex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }

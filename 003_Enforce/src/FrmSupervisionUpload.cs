@@ -242,6 +242,7 @@ namespace Enforce
                 string r = SysConfigInfo._BnsSysConfig.SaveAttachments(dt文件.GetChanges() as BLL.WebService.SysConfig.文件DataTable);
                 if (r != "OK")
                 {
+                    dr.RejectChanges();
                     MessageBox.Show("数据保存失败！" + r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }

@@ -256,7 +256,7 @@ namespace Enforce
 
                 SysConfigInfo._sysdb.文件.Add文件Row(newRow);
                 // The metadata row is saved before the file is sent. If the upload below fails,
-                // the saved record remains without a file.
+                // the saved row is deleted again.
                 string strResult = SysConfigInfo._BnsSysConfig.SaveAttachments(
                       (文件DataTable)SysConfigInfo._sysdb.文件.GetChanges());
                 if (strResult != "OK")
@@ -279,6 +279,9 @@ namespace Enforce
                 }
                 catch (Exception ex)
                 {
+                    newRow.Delete();
+                    if (SysConfigInfo._BnsSysConfig.SaveAttachments((文件DataTable)SysConfigInfo._sysdb.文件.GetChanges()) == "OK")
+                        SysConfigInfo._sysdb.文件.AcceptChanges();
                     MessageBox.Show("文件上传失败！" + ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
