@@ -13,6 +13,8 @@ namespace Enforce
     public partial class BaseUserControl : UserControl
     {
         public int iObjectID;
+        // Set once an export has written its file, so the success message is shown only then.
+        protected static bool bExported = false;
         public string BnsType;
 
         private bool bEnabled = true;
@@ -165,8 +167,10 @@ namespace Enforce
 
             // The permission check comes first. The output file keeps the template's name and goes
             // to the current user's desktop.
+            bExported = false;
             PrintWord(strTemplateName, Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + strTemplateName, strData);
-            MessageBox.Show("已导出到桌面！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            if (bExported)
+                MessageBox.Show("已导出到桌面！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         public static void PrintExcel(string strTemplateName, string[] strData)
@@ -184,8 +188,10 @@ namespace Enforce
 
             // The permission check comes first. The output file keeps the template's name and goes
             // to the current user's desktop.
+            bExported = false;
             PrintExcel(strTemplateName, Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + strTemplateName, strData);
-            MessageBox.Show("已导出到桌面！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            if (bExported)
+                MessageBox.Show("已导出到桌面！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         /// <summary>
@@ -320,7 +326,10 @@ namespace Enforce
                         wstemp.PrintOut(Type.Missing, Type.Missing, Type.Missing, false, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 }
                 else
+                {
                     wstemp.SaveAs(strDestFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    bExported = true;
+                }
             }
             catch (Exception e)
             {
@@ -399,7 +408,10 @@ namespace Enforce
                         objDocument.PrintOut();
                 }
                 else
+                {
                     objDocument.SaveAs(strDestFile);
+                    bExported = true;
+                }
             }
             catch (Exception e)
             {

@@ -18,8 +18,6 @@ namespace Enforce
 {
     public partial class UcDratatra098 : BaseUserControl
     {
-        private static bool bExported = false;
-
         public UcDratatra098()
         {
             InitializeComponent();
