@@ -80,8 +80,7 @@ namespace Tests
 
         /// <summary>
         /// Each document, filled in every box it lets the user edit, saves; reopened, it shows the
-        /// same values from the server. (017 shows the case's 违法事实, which it does not store.)
-        /// 022 comes after the hearing notice 021 has named the host, as in a case's course.
+        /// same values from the server. 022 comes after the hearing notice 021 has named the host, as in a case's course.
         /// </summary>
         [Fact]
         public void EachDocumentIsFilledSavedAndReopenedWithItsValues()
@@ -99,7 +98,7 @@ namespace Tests
                 Assert.Equal(button + "保存成功！", button + string.Join("", texts));
                 string differing = null;
                 OpenDocuments(host, new[] { button }, f => differing = string.Join(",", Boxes(f)
-                    .Where(b => b.Enabled && !b.ReadOnly && b.Text != "测" + b.Name && b.Name != "rtb主要违法事实").Select(b => b.Name + "=" + b.Text)));
+                    .Where(b => b.Enabled && !b.ReadOnly && b.Text != "测" + b.Name).Select(b => b.Name + "=" + b.Text)));
                 Assert.Equal(button, button + differing);
             }
             host.Stop();
@@ -224,8 +223,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// The stand-alone documents, new from the main window: filled (the 文号 is the program's),
-        /// saved, and reopened from the organ's list with the same values.
+        /// The stand-alone documents, new from the main window: filled, saved, and reopened from the
+        /// organ's list with the same values.
         /// </summary>
         [Fact]
         public void StandAloneDocumentsAreCreatedAndReopenedFromTheMainWindow()
@@ -235,13 +234,13 @@ namespace Tests
             {
                 List<string> texts = OpenStandAlone(host, 文书ID, 0, f =>
                 {
-                    foreach (TextBoxBase box in Boxes(f).Where(b => b.Enabled && !b.ReadOnly && b.Name != "tbx文号")) box.Text = box.Name.Contains("金额") ? "200" : "测" + box.Name;
+                    foreach (TextBoxBase box in Boxes(f).Where(b => b.Enabled && !b.ReadOnly)) box.Text = box.Name.Contains("金额") ? "200" : "测" + box.Name;
                     Ui.ClickTool(f, "btn保存");
                 });
                 Assert.Equal(文书ID + "保存成功！", 文书ID + string.Join("", texts));
                 string differing = null;
                 OpenStandAlone(host, 文书ID, 1, f => differing = string.Join(",", Boxes(f)
-                    .Where(b => b.Enabled && !b.ReadOnly && b.Name != "tbx文号" && b.Text != (b.Name.Contains("金额") ? "200" : "测" + b.Name)).Select(b => b.Name + "=" + b.Text)));
+                    .Where(b => b.Enabled && !b.ReadOnly && b.Text != (b.Name.Contains("金额") ? "200" : "测" + b.Name)).Select(b => b.Name + "=" + b.Text)));
                 Assert.Equal(文书ID.ToString(), 文书ID + differing);
             }
             host.Stop();

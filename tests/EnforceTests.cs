@@ -108,7 +108,13 @@ namespace Tests
         public void EditedAddressIsStoredAndLogged()
         {
             Server.Host host = Ui.StartServer();
-            int id = NewCase(host).案件ID;
+            Enforcement.案件Row stored = NewCase(host);
+            int id = stored.案件ID;
+            // The hearing staff and a reduction, set on the case by later documents, stay when the
+            // case is edited.
+            stored.听证主持人姓名 = "张明";
+            stored.减免金额 = 5000;
+            host.Store.Enf.AcceptChanges();
             Assert.Contains("保存成功！", RunCase(host, "btn修改案件", f =>
             {
                 Assert.Equal("赵六", Ui.Find<TextBox>(f, "tbx姓名").Text);
@@ -117,6 +123,8 @@ namespace Tests
             }));
             host.Stop();
             Assert.Equal("示范县解放路2号", host.Store.Enf.案件.FindBy案件ID(id).当事人地址);
+            Assert.Equal("张明", host.Store.Enf.案件.FindBy案件ID(id).听证主持人姓名);
+            Assert.Equal(5000, host.Store.Enf.案件.FindBy案件ID(id).减免金额);
             Assert.Single(host.Store.Sys.操作日志.Select("主体ID = " + id + " AND 操作类型 = '案件信息编辑'"));
         }
 
