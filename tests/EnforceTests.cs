@@ -143,6 +143,33 @@ namespace Tests
             Assert.Empty(host.Store.Enf.案件);
         }
 
+        /// <summary>A penalty without a fine, chosen after a refused one with a fine, owes nothing.</summary>
+        [Fact]
+        public void PenaltyWithoutAFineAfterARefusedOneOwesNothing()
+        {
+            Server.Host host = Ui.StartServer();
+            var texts = RunCase(host, "btn新建案件", f =>
+            {
+                if (f is Enforce.FrmPunish)
+                {
+                    Ui.Find<CheckBox>(f, "cbx罚款").Checked = true;
+                    Ui.Find<NumericUpDown>(f, "nud罚款金额").Value = 30000;
+                    Ui.Find<CheckBox>(f, "cbx暂扣").Checked = true;
+                    Ui.Find<Button>(f, "btnOK").PerformClick();
+                    Ui.Find<CheckBox>(f, "cbx罚款").Checked = false;
+                    Ui.Find<CheckBox>(f, "cbx暂扣").Checked = false;
+                    Ui.Find<CheckBox>(f, "cbx给予警告").Checked = true;
+                    Ui.Find<Button>(f, "btnOK").PerformClick();
+                }
+                else FillNewCase(f);
+            });
+            host.Stop();
+            Assert.Contains("请选择或填写暂扣证件！", texts);
+            Enforcement.案件Row row = host.Store.Enf.案件.Cast<Enforcement.案件Row>().Single();
+            Assert.Equal("1、给予警告", row.处罚决定);
+            Assert.Equal(0, row.应罚金额);
+        }
+
         [Fact]
         public void ClosedCaseOpensReadOnly()
         {
