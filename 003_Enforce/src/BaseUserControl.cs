@@ -256,8 +256,8 @@ namespace Enforce
                             // column "B" and row 5 give "B5".
                             range = (Microsoft.Office.Interop.Excel.Range)wstemp.get_Range(Cell + iTop, Type.Missing);
                             range.Select();
-                            float el = Convert.ToSingle(Convert.ToSingle(range.Left));
-                            float et = Convert.ToSingle(Convert.ToSingle(range.Top));
+                            float el = Convert.ToSingle(range.Left);
+                            float et = Convert.ToSingle(range.Top);
                             // The picture's top-left corner sits on the cell's top-left corner, at
                             // the width and height given in the entry.
                             wstemp.Shapes.AddPicture(picData[1], Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue,
@@ -272,8 +272,8 @@ namespace Enforce
                             range.Select();
                             // The picture is centred on the cell. With Left 100 and Width 60, the
                             // centre is 130. A picture 40 wide then starts at 130 - 20 = 110.
-                            float el = Convert.ToSingle(Convert.ToSingle(range.Left) + Convert.ToSingle(range.Width) / 2);
-                            float et = Convert.ToSingle(Convert.ToSingle(range.Top) + Convert.ToSingle(range.Height) / 2);
+                            float el = Convert.ToSingle(range.Left) + Convert.ToSingle(range.Width) / 2;
+                            float et = Convert.ToSingle(range.Top) + Convert.ToSingle(range.Height) / 2;
                             float epicLeft = el - Convert.ToSingle(picData[2]) / 2;
                             float epicTop = et - Convert.ToSingle(picData[3]) / 2;
                             wstemp.Shapes.AddPicture(picData[1], Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue,
@@ -287,12 +287,12 @@ namespace Enforce
                             Microsoft.Office.Interop.Excel.Range range;
                             range = (Microsoft.Office.Interop.Excel.Range)wstemp.get_Range(Cell + iTop, Type.Missing);
                             range.Select();
-                            float el = Convert.ToSingle(Convert.ToSingle(range.Left));
-                            float et = Convert.ToSingle(Convert.ToSingle(range.Top));
+                            float el = Convert.ToSingle(range.Left);
+                            float et = Convert.ToSingle(range.Top);
                             range = (Microsoft.Office.Interop.Excel.Range)wstemp.get_Range(picData[2] + picData[1], Type.Missing);
                             range.Select();
-                            float elend = Convert.ToSingle(Convert.ToSingle(range.Left) + Convert.ToSingle(range.Width));
-                            float etend = Convert.ToSingle(Convert.ToSingle(range.Top) + Convert.ToSingle(range.Height));
+                            float elend = Convert.ToSingle(range.Left) + Convert.ToSingle(range.Width);
+                            float etend = Convert.ToSingle(range.Top) + Convert.ToSingle(range.Height);
                             // The line runs from the top-left of the start cell to the
                             // bottom-right of the end cell.
                             wstemp.Shapes.AddLine(el, et, elend, etend);

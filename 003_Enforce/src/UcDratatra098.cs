@@ -151,12 +151,12 @@ namespace Enforce
                     float cLeft, cTop, cHeight, cWidth;
                     // The picture is inset 50 points from the left and 20 from the top of the
                     // cell.
-                    cLeft = Convert.ToSingle(Convert.ToSingle(C1.Left) + 50);
-                    cTop = Convert.ToSingle(Convert.ToSingle(C1.Top) + 20);
-                    cHeight = Convert.ToSingle(Convert.ToSingle(C1.Width) - 100);
-                    cWidth = Convert.ToSingle(Convert.ToSingle(C1.Height) - 80);
+                    cLeft = Convert.ToSingle(C1.Left) + 50;
+                    cTop = Convert.ToSingle(C1.Top) + 20;
+                    cWidth = Convert.ToSingle(C1.Width) - 100;
+                    cHeight = Convert.ToSingle(C1.Height) - 80;
 
-                    oSheet.Shapes.AddPicture(localFileName, MsoTriState.msoFalse, MsoTriState.msoTrue, cLeft, cTop, cHeight, cWidth);//插入图片
+                    oSheet.Shapes.AddPicture(localFileName, MsoTriState.msoFalse, MsoTriState.msoTrue, cLeft, cTop, cWidth, cHeight);//插入图片
                     // The evidence name is written into the same cell the picture sits over.
                     oSheet.Cells[count + 2, "A"] = row.证据名称;
                     count++;
