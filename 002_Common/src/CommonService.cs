@@ -337,9 +337,8 @@ namespace Common
                 ds.Tables.Remove(dt);
                 return dt;
             }
-            catch (Exception ex)
+            catch
             {
-                string ss = ex.Message;
                 // Any parse or schema failure returns null, and the message is discarded.
                 return null;
             }
