@@ -1,1328 +1,770 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
+using System.Data;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using BLL;
+using BLL.SupService;
 
 namespace Enforce
 {
+    /// <summary>
+    /// 水利工程质量监督注册登记：工程概况和六类参建单位
+    /// </summary>
     public partial class FrmSupervisionInfo : Form
     {
         /// <summary>
-        /// Navigators have no built-in add or delete; the 新增/删除 buttons' handlers take that role.
+        /// The caller sets this before showing the form. Load reads the project by this ID; if
+        /// none is found, the form starts as a new project and saving creates it under this ID.
         /// </summary>
-        private void InitializeComponentPart2()
+        public int ID = 0;
+
+        /// <summary>
+        /// 参建单位表，依次对应第2至7页（bs1至bs6）
+        /// </summary>
+        private static readonly string[] 参建单位 = { "现场管理机构", "勘测单位", "设计单位", "设备制造单位", "监理单位", "施工单位" };
+        private BindingSource[] bss;
+        private TabPage[] pages;
+        private DataView dv工程;
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.DateTimePicker dtp计划竣工日期;
+        private System.Windows.Forms.DateTimePicker dtp注册日期;
+        private System.Windows.Forms.DateTimePicker dtp计划开工日期;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private Common.baseComboBox cbb技术负责人职称;
+        private Common.baseComboBox cbb质检部门负责人职称;
+        private Common.baseComboBox cbb法定代表人职称;
+        private Common.baseNumericUpDown nud总投资;
+        private Common.baseNumericUpDown nud混凝土及钢筋混凝土;
+        private Common.baseNumericUpDown nud砌体;
+        private Common.baseNumericUpDown nud土石方;
+        private System.Windows.Forms.Label label108;
+        private Common.baseRichTextBox rtb主要建设内容;
+        private System.Windows.Forms.DateTimePicker dtp初步设计报告批准日期;
+        private System.Windows.Forms.DateTimePicker dtp可行性研究报告批准日期;
+        private Common.baseTextBox tbx项目法人;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label31;
+        private Common.baseTextBox tbx工程名称;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label11;
+        private Common.baseTextBox tbx质检部门负责人电子信箱;
+        private Common.baseTextBox tbx质检部门负责人联系电话;
+        private Common.baseTextBox tbx技术负责人联系电话;
+        private Common.baseTextBox tbx法定代表人联系电话;
+        private Common.baseTextBox tbx质检部门负责人证书编号;
+        private Common.baseTextBox tbx技术负责人证书编号;
+        private Common.baseTextBox tbx法定代表人证书编号;
+        private Common.baseTextBox tbx质检部门负责人;
+        private Common.baseTextBox tbx技术负责人;
+        private Common.baseTextBox tbx法定代表人;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label18;
+        private Common.baseTextBox tbx初步设计报告批准文号;
+        private Common.baseTextBox tbx可行性研究报告批准文号;
+        private Common.baseTextBox tbx初步设计报告批复工期;
+        private Common.baseTextBox tbx初步设计报告批准机关;
+        private Common.baseTextBox tbx可行性研究报告批准机关;
+        private Common.baseTextBox tbx工程项目主管部门;
+        private Common.baseTextBox tbx建设地点;
+        private Common.baseTextBox tbx注册编号;
+        private Common.baseComboBox cbb部门名称;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.DataGridView dgvList1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1现场管理机构名称;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1现场负责人;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1技术负责人;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1质检部门负责人;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1创建人姓名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1创建时间;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1更新人姓名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n1更新时间;
+        private System.Windows.Forms.BindingNavigator bn1;
+        private System.Windows.Forms.ToolStripLabel bindingNavigatorCountItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMoveFirstItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMovePreviousItem;
+        private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator;
+        private System.Windows.Forms.ToolStripTextBox bindingNavigatorPositionItem;
+        private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator1;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMoveNextItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorMoveLastItem;
+        private System.Windows.Forms.ToolStripSeparator bindingNavigatorSeparator2;
+        private System.Windows.Forms.ToolStripButton btn1新增;
+        private System.Windows.Forms.ToolStripButton btn1删除;
+        private System.Windows.Forms.Label label6;
+        private Common.baseTextBox tbx1质检部门负责人电子信箱;
+        private Common.baseTextBox tbx1质检部门负责人资格证书;
+        private Common.baseTextBox tbx1质检部门负责人资格证书编号;
+        private Common.baseTextBox tbx1质检部门负责人联系电话;
+        private Common.baseTextBox tbx1质检部门负责人职称证书编号;
+        private Common.baseTextBox tbx1技术负责人联系电话;
+        private Common.baseTextBox tbx1技术负责人证书编号;
+        private Common.baseTextBox tbx1现场管理机构名称;
+        private Common.baseTextBox tbx1现场负责人联系电话;
+        private Common.baseTextBox tbx1现场负责人证书编号;
+        private Common.baseComboBox cbb1技术负责人职称;
+        private Common.baseComboBox cbb1质检部门负责人职称;
+        private Common.baseComboBox cbb1现场负责人职称;
+        private Common.baseTextBox tbx1技术负责人;
+        private Common.baseTextBox tbx1质检部门负责人;
+        private Common.baseTextBox tbx1现场负责人;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label69;
+        private ucSupervisionPerson ucSupervisionPerson2;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.DataGridView dgvList2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n2勘测单位名称;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n2法定代表人;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n2现场负责人;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n2现场成员1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n2现场成员2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
+        private System.Windows.Forms.BindingNavigator bn2;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripTextBox toolStripTextBox1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripButton btn2新增;
+        private System.Windows.Forms.ToolStripButton btn2删除;
+        private System.Windows.Forms.Label label80;
+        private Common.baseTextBox tbx2现场负责人联系电话;
+        private Common.baseTextBox tbx2现场负责人证书编号;
+        private Common.baseTextBox tbx2勘测单位名称;
+        private Common.baseTextBox tbx2勘测单位资质等级证书编号;
+        private Common.baseTextBox tbx2法定代表人联系电话;
+        private Common.baseComboBox cbb2现场负责人职称;
+        private Common.baseComboBox cbb2勘测单位资质等级;
+        private Common.baseComboBox cbb2法定代表人职务;
+        private Common.baseComboBox cbb2法定代表人职称;
+        private Common.baseTextBox tbx2现场负责人;
+        private Common.baseTextBox tbx2法定代表人;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label100;
+        private ucSupervisionPerson ucSupervisionPerson3;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.DataGridView dgvList3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn11;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn12;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
+        private System.Windows.Forms.BindingNavigator bn3;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel2;
+        private System.Windows.Forms.ToolStripButton toolStripButton5;
+        private System.Windows.Forms.ToolStripButton toolStripButton6;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripTextBox toolStripTextBox2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripButton toolStripButton7;
+        private System.Windows.Forms.ToolStripButton toolStripButton8;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripButton btn3新增;
+        private System.Windows.Forms.ToolStripButton btn3删除;
+        private System.Windows.Forms.Label label115;
+        private Common.baseTextBox tbx3现场负责人联系电话;
+        private Common.baseTextBox tbx3现场负责人证书编号;
+        private Common.baseTextBox tbx3设计单位名称;
+        private Common.baseTextBox tbx3设计单位资质等级证书编号;
+        private Common.baseTextBox tbx3法定代表人联系电话;
+        private Common.baseComboBox cbb3现场负责人职称;
+        private Common.baseComboBox cbb3设计单位资质等级;
+        private Common.baseComboBox cbb3法定代表人职务;
+        private Common.baseComboBox cbb3法定代表人职称;
+        private Common.baseTextBox tbx3现场负责人;
+        private Common.baseTextBox tbx3法定代表人;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.TabPage tabPage5;
+        private Common.baseRichTextBox rtb4设备制造工程量;
+        private Common.baseRichTextBox rtb4设备制造主要内容;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.DataGridView dgvList4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn14;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn17;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn15;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn16;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn19;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn20;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn21;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn22;
+        private System.Windows.Forms.BindingNavigator bn4;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel3;
+        private System.Windows.Forms.ToolStripButton toolStripButton9;
+        private System.Windows.Forms.ToolStripButton toolStripButton10;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripTextBox toolStripTextBox3;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        private System.Windows.Forms.ToolStripButton toolStripButton11;
+        private System.Windows.Forms.ToolStripButton toolStripButton12;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
+        private System.Windows.Forms.ToolStripButton btn4新增;
+        private System.Windows.Forms.ToolStripButton btn4删除;
+        private System.Windows.Forms.Label label138;
+        private Common.baseTextBox tbx4项目负责人联系电话;
+        private Common.baseTextBox tbx4项目负责人证书编号;
+        private Common.baseTextBox tbx4设备制造单位名称;
+        private Common.baseTextBox tbx4资质或生产许可证号;
+        private Common.baseTextBox tbx4法定代表人联系电话;
+        private Common.baseComboBox cbb4项目负责人职称;
+        private Common.baseComboBox cbb4法定代表人职务;
+        private Common.baseComboBox cbb4法定代表人职称;
+        private Common.baseTextBox tbx4项目负责人;
+        private Common.baseTextBox tbx4法定代表人;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label64;
+        private ucSupervisionPerson ucSupervisionPerson52;
+        private ucSupervisionPerson ucSupervisionPerson51;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.Label label167;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private Common.baseTextBox tbx5副总监理工程师电子邮箱;
+        private Common.baseTextBox tbx5副总监理工程师注册证书编号;
+        private Common.baseTextBox tbx5副总监理工程师联系电话;
+        private Common.baseTextBox tbx5副总监理工程师职称证书编号;
+        private Common.baseComboBox cbb5副总监理工程师职称;
+        private Common.baseTextBox tbx5副总监理工程师;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label171;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label147;
+        private Common.baseTextBox tbx5总监理工程师电子邮箱;
+        private Common.baseTextBox tbx5总监理工程师总监岗位证书编号;
+        private Common.baseTextBox tbx5总监理工程师联系电话;
+        private Common.baseTextBox tbx5总监理工程师职称证书编号;
+        private Common.baseComboBox cbb5总监理工程师职称;
+        private Common.baseTextBox tbx5总监理工程师;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.Label label159;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.Label label162;
+        private System.Windows.Forms.Label label163;
+        private Common.baseTextBox tbx5监理单位资质等级证书编号;
+        private Common.baseComboBox cbb5监理单位资质等级;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.DataGridView dgvList5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn18;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn23;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn24;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn25;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n5副总监理工程师;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n5监理工程师1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n5监理工程师2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n5监理工程师3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n5监理员1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n5监理员2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n5监理员3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn26;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn27;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn28;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn29;
+        private System.Windows.Forms.BindingNavigator bn5;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel4;
+        private System.Windows.Forms.ToolStripButton toolStripButton13;
+        private System.Windows.Forms.ToolStripButton toolStripButton14;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
+        private System.Windows.Forms.ToolStripTextBox toolStripTextBox4;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator12;
+        private System.Windows.Forms.ToolStripButton toolStripButton15;
+        private System.Windows.Forms.ToolStripButton toolStripButton16;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator13;
+        private System.Windows.Forms.ToolStripButton btn5新增;
+        private System.Windows.Forms.ToolStripButton btn5删除;
+        private System.Windows.Forms.Label label154;
+        private Common.baseTextBox tbx5监理单位名称;
+        private Common.baseTextBox tbx5法定代表人联系电话;
+        private Common.baseComboBox cbb5法定代表人职务;
+        private Common.baseComboBox cbb5法定代表人职称;
+        private Common.baseTextBox tbx5法定代表人;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.TabPage tabPage7;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label225;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private Common.baseNumericUpDown nud6其他工程量;
+        private Common.baseNumericUpDown nud6混凝土及钢筋混凝土;
+        private Common.baseNumericUpDown nud6砌体;
+        private Common.baseNumericUpDown nud6土石方;
+        private Common.baseRichTextBox rtb6标段主要建设内容及投标报价;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label219;
+        private System.Windows.Forms.Label label213;
+        private System.Windows.Forms.Label label217;
+        private System.Windows.Forms.Label label214;
+        private Common.baseTextBox tbx6质检部门负责人联系电话;
+        private System.Windows.Forms.Label label215;
+        private Common.baseTextBox tbx6质检部门负责人职称证书编号;
+        private Common.baseTextBox tbx6技术负责人联系电话;
+        private Common.baseComboBox cbb6质检部门负责人职称;
+        private Common.baseTextBox tbx6技术负责人证书编号;
+        private Common.baseComboBox cbb6技术负责人职称;
+        private Common.baseTextBox tbx6技术负责人;
+        private System.Windows.Forms.Label label212;
+        private System.Windows.Forms.Label label216;
+        private System.Windows.Forms.Label label211;
+        private System.Windows.Forms.Label label218;
+        private System.Windows.Forms.Label label220;
+        private System.Windows.Forms.Label label221;
+        private System.Windows.Forms.Label label222;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label228;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label233;
+        private System.Windows.Forms.Label label234;
+        private System.Windows.Forms.Label label235;
+        private System.Windows.Forms.Label label236;
+        private Common.baseTextBox tbx6质检部门负责人电子信箱;
+        private System.Windows.Forms.Label label237;
+        private Common.baseTextBox tbx6质检部门负责人资格证书编号;
+        private Common.baseTextBox tbx6质检部门负责人资格证书;
+        private Common.baseTextBox tbx6项目经理电子信箱;
+        private Common.baseTextBox tbx6项目经理建造师注册编号;
+        private Common.baseTextBox tbx6项目经理联系电话;
+        private Common.baseTextBox tbx6项目经理职称证书编号;
+        private Common.baseComboBox cbb6项目经理职称;
+        private Common.baseTextBox tbx6项目经理;
+        private System.Windows.Forms.Label label238;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label244;
+        private System.Windows.Forms.Label label245;
+        private System.Windows.Forms.Label label246;
+        private System.Windows.Forms.Label label247;
+        private System.Windows.Forms.Label label248;
+        private System.Windows.Forms.Label label252;
+        private System.Windows.Forms.Label label253;
+        private System.Windows.Forms.Label label254;
+        private Common.baseTextBox tbx6施工单位资质等级证书编号;
+        private Common.baseComboBox cbb6施工单位资质等级;
+        private System.Windows.Forms.Label label255;
+        private System.Windows.Forms.Label label256;
+        private System.Windows.Forms.Label label257;
+        private System.Windows.Forms.Label label258;
+        private System.Windows.Forms.Label label260;
+        private System.Windows.Forms.Label label264;
+        private System.Windows.Forms.Label label265;
+        private System.Windows.Forms.DataGridView dgvList6;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn30;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn31;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn32;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn33;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn34;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn35;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn36;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn37;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn38;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn39;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn41;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn42;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn43;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn44;
+        private System.Windows.Forms.BindingNavigator bn6;
+        private System.Windows.Forms.ToolStripLabel toolStripLabel5;
+        private System.Windows.Forms.ToolStripButton toolStripButton17;
+        private System.Windows.Forms.ToolStripButton toolStripButton18;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator14;
+        private System.Windows.Forms.ToolStripTextBox toolStripTextBox5;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator15;
+        private System.Windows.Forms.ToolStripButton toolStripButton19;
+        private System.Windows.Forms.ToolStripButton toolStripButton20;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator16;
+        private System.Windows.Forms.ToolStripButton btn6新增;
+        private System.Windows.Forms.ToolStripButton btn6删除;
+        private System.Windows.Forms.Label label266;
+        private Common.baseTextBox tbx6施工单位名称;
+        private Common.baseTextBox tbx6法定代表人联系电话;
+        private Common.baseComboBox cbb6法定代表人职务;
+        private Common.baseComboBox cbb6法定代表人职称;
+        private Common.baseTextBox tbx6质检部门负责人;
+        private Common.baseTextBox tbx6法定代表人;
+        private System.Windows.Forms.Label label271;
+        private System.Windows.Forms.Label label273;
+        private System.Windows.Forms.Label label274;
+        private System.Windows.Forms.Label label275;
+        private System.Windows.Forms.Label label276;
+        private System.Windows.Forms.Label label277;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton btn保存;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton btnClose;
+        private System.Windows.Forms.BindingSource bs1;
+        private System.Windows.Forms.BindingSource bs2;
+        private System.Windows.Forms.BindingSource bs3;
+        private System.Windows.Forms.BindingSource bs4;
+        private System.Windows.Forms.BindingSource bs5;
+        private System.Windows.Forms.BindingSource bs6;
+
+        public FrmSupervisionInfo()
         {
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSupervisionInfo));
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            // 
-            // label16
-            // 
-            this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(51, 264);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(209, 12);
-            this.label16.TabIndex = 7;
-            this.label16.Text = "初步设计报告（实施方案）批复工期：";
-            // 
-            // label13
-            // 
-            this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(51, 214);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(209, 12);
-            this.label13.TabIndex = 7;
-            this.label13.Text = "初步设计报告（实施方案）批准机关：";
-            // 
-            // label9
-            // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(111, 164);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(149, 12);
-            this.label9.TabIndex = 7;
-            this.label9.Text = "可行性研究报告批准机关：";
-            // 
-            // label8
-            // 
-            this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(147, 139);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(113, 12);
-            this.label8.TabIndex = 7;
-            this.label8.Text = "工程项目主管部门：";
-            // 
-            // label26
-            // 
-            this.label26.AutoSize = true;
-            this.label26.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label26.Location = new System.Drawing.Point(862, 417);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(29, 12);
-            this.label26.TabIndex = 9;
-            this.label26.Text = "万元";
-            this.label26.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label21
-            // 
-            this.label21.AutoSize = true;
-            this.label21.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label21.Location = new System.Drawing.Point(862, 392);
-            this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(29, 12);
-            this.label21.TabIndex = 9;
-            this.label21.Text = "万m3";
-            this.label21.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label24
-            // 
-            this.label24.AutoSize = true;
-            this.label24.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label24.Location = new System.Drawing.Point(675, 417);
-            this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(53, 12);
-            this.label24.TabIndex = 9;
-            this.label24.Text = "总投资：";
-            this.label24.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label17
-            // 
-            this.label17.AutoSize = true;
-            this.label17.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label17.Location = new System.Drawing.Point(94, 403);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(101, 12);
-            this.label17.TabIndex = 9;
-            this.label17.Text = "主要工程量及投资";
-            this.label17.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label23
-            // 
-            this.label23.AutoSize = true;
-            this.label23.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label23.Location = new System.Drawing.Point(393, 417);
-            this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(29, 12);
-            this.label23.TabIndex = 9;
-            this.label23.Text = "万m3";
-            this.label23.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label20
-            // 
-            this.label20.AutoSize = true;
-            this.label20.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label20.Location = new System.Drawing.Point(603, 392);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(125, 12);
-            this.label20.TabIndex = 9;
-            this.label20.Text = "混凝土及钢筋混凝土：";
-            this.label20.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label22
-            // 
-            this.label22.AutoSize = true;
-            this.label22.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label22.Location = new System.Drawing.Point(219, 417);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(41, 12);
-            this.label22.TabIndex = 9;
-            this.label22.Text = "砌体：";
-            this.label22.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label19
-            // 
-            this.label19.AutoSize = true;
-            this.label19.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label19.Location = new System.Drawing.Point(393, 392);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(29, 12);
-            this.label19.TabIndex = 9;
-            this.label19.Text = "万m3";
-            this.label19.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label18
-            // 
-            this.label18.AutoSize = true;
-            this.label18.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.label18.Location = new System.Drawing.Point(207, 392);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(53, 12);
-            this.label18.TabIndex = 9;
-            this.label18.Text = "土石方：";
-            this.label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // tbx初步设计报告批准文号
-            // 
-            this.tbx初步设计报告批准文号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx初步设计报告批准文号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx初步设计报告批准文号.Location = new System.Drawing.Point(507, 235);
-            this.tbx初步设计报告批准文号.MaxLength = 50;
-            this.tbx初步设计报告批准文号.Name = "tbx初步设计报告批准文号";
-            this.tbx初步设计报告批准文号.Size = new System.Drawing.Size(387, 21);
-            this.tbx初步设计报告批准文号.TabIndex = 11;
-            // 
-            // tbx可行性研究报告批准文号
-            // 
-            this.tbx可行性研究报告批准文号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx可行性研究报告批准文号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx可行性研究报告批准文号.Location = new System.Drawing.Point(507, 185);
-            this.tbx可行性研究报告批准文号.MaxLength = 50;
-            this.tbx可行性研究报告批准文号.Name = "tbx可行性研究报告批准文号";
-            this.tbx可行性研究报告批准文号.Size = new System.Drawing.Size(387, 21);
-            this.tbx可行性研究报告批准文号.TabIndex = 8;
-            // 
-            // tbx初步设计报告批复工期
-            // 
-            this.tbx初步设计报告批复工期.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx初步设计报告批复工期.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx初步设计报告批复工期.Location = new System.Drawing.Point(265, 260);
-            this.tbx初步设计报告批复工期.MaxLength = 200;
-            this.tbx初步设计报告批复工期.Name = "tbx初步设计报告批复工期";
-            this.tbx初步设计报告批复工期.Size = new System.Drawing.Size(629, 21);
-            this.tbx初步设计报告批复工期.TabIndex = 12;
-            // 
-            // tbx初步设计报告批准机关
-            // 
-            this.tbx初步设计报告批准机关.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx初步设计报告批准机关.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx初步设计报告批准机关.Location = new System.Drawing.Point(265, 210);
-            this.tbx初步设计报告批准机关.MaxLength = 100;
-            this.tbx初步设计报告批准机关.Name = "tbx初步设计报告批准机关";
-            this.tbx初步设计报告批准机关.Size = new System.Drawing.Size(629, 21);
-            this.tbx初步设计报告批准机关.TabIndex = 9;
-            // 
-            // tbx可行性研究报告批准机关
-            // 
-            this.tbx可行性研究报告批准机关.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx可行性研究报告批准机关.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx可行性研究报告批准机关.Location = new System.Drawing.Point(265, 160);
-            this.tbx可行性研究报告批准机关.MaxLength = 100;
-            this.tbx可行性研究报告批准机关.Name = "tbx可行性研究报告批准机关";
-            this.tbx可行性研究报告批准机关.Size = new System.Drawing.Size(629, 21);
-            this.tbx可行性研究报告批准机关.TabIndex = 6;
-            // 
-            // tbx工程项目主管部门
-            // 
-            this.tbx工程项目主管部门.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx工程项目主管部门.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx工程项目主管部门.Location = new System.Drawing.Point(265, 135);
-            this.tbx工程项目主管部门.MaxLength = 100;
-            this.tbx工程项目主管部门.Name = "tbx工程项目主管部门";
-            this.tbx工程项目主管部门.Size = new System.Drawing.Size(629, 21);
-            this.tbx工程项目主管部门.TabIndex = 5;
-            // 
-            // tbx建设地点
-            // 
-            this.tbx建设地点.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx建设地点.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx建设地点.Location = new System.Drawing.Point(265, 110);
-            this.tbx建设地点.MaxLength = 100;
-            this.tbx建设地点.Name = "tbx建设地点";
-            this.tbx建设地点.Size = new System.Drawing.Size(629, 21);
-            this.tbx建设地点.TabIndex = 4;
-            // 
-            // tbx注册编号
-            // 
-            this.tbx注册编号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx注册编号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx注册编号.Location = new System.Drawing.Point(507, 60);
-            this.tbx注册编号.MaxLength = 20;
-            this.tbx注册编号.Name = "tbx注册编号";
-            this.tbx注册编号.Size = new System.Drawing.Size(182, 21);
-            this.tbx注册编号.TabIndex = 1;
-            // 
-            // cbb部门名称
-            // 
-            this.cbb部门名称.AutoCompleteCustomSource.AddRange(new string[] {
-            "简易程序",
-            "一般程序"});
-            this.cbb部门名称.BackColor = System.Drawing.SystemColors.Window;
-            this.cbb部门名称.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbb部门名称.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.cbb部门名称.FormattingEnabled = true;
-            this.cbb部门名称.Location = new System.Drawing.Point(265, 60);
-            this.cbb部门名称.MaxLength = 20;
-            this.cbb部门名称.Name = "cbb部门名称";
-            this.cbb部门名称.Size = new System.Drawing.Size(123, 20);
-            this.cbb部门名称.TabIndex = 0;
-            // 
-            // tabPage2
-            // 
-            this.tabPage2.Controls.Add(this.label61);
-            this.tabPage2.Controls.Add(this.label53);
-            this.tabPage2.Controls.Add(this.label44);
-            this.tabPage2.Controls.Add(this.label60);
-            this.tabPage2.Controls.Add(this.label48);
-            this.tabPage2.Controls.Add(this.label59);
-            this.tabPage2.Controls.Add(this.label52);
-            this.tabPage2.Controls.Add(this.label42);
-            this.tabPage2.Controls.Add(this.label49);
-            this.tabPage2.Controls.Add(this.label51);
-            this.tabPage2.Controls.Add(this.label41);
-            this.tabPage2.Controls.Add(this.label50);
-            this.tabPage2.Controls.Add(this.dgvList1);
-            this.tabPage2.Controls.Add(this.bn1);
-            this.tabPage2.Controls.Add(this.label6);
-            this.tabPage2.Controls.Add(this.tbx1质检部门负责人电子信箱);
-            this.tabPage2.Controls.Add(this.tbx1质检部门负责人资格证书);
-            this.tabPage2.Controls.Add(this.tbx1质检部门负责人资格证书编号);
-            this.tabPage2.Controls.Add(this.tbx1质检部门负责人联系电话);
-            this.tabPage2.Controls.Add(this.tbx1质检部门负责人职称证书编号);
-            this.tabPage2.Controls.Add(this.tbx1技术负责人联系电话);
-            this.tabPage2.Controls.Add(this.tbx1技术负责人证书编号);
-            this.tabPage2.Controls.Add(this.tbx1现场管理机构名称);
-            this.tabPage2.Controls.Add(this.tbx1现场负责人联系电话);
-            this.tabPage2.Controls.Add(this.tbx1现场负责人证书编号);
-            this.tabPage2.Controls.Add(this.cbb1技术负责人职称);
-            this.tabPage2.Controls.Add(this.cbb1质检部门负责人职称);
-            this.tabPage2.Controls.Add(this.cbb1现场负责人职称);
-            this.tabPage2.Controls.Add(this.tbx1技术负责人);
-            this.tabPage2.Controls.Add(this.tbx1质检部门负责人);
-            this.tabPage2.Controls.Add(this.tbx1现场负责人);
-            this.tabPage2.Controls.Add(this.label45);
-            this.tabPage2.Controls.Add(this.label46);
-            this.tabPage2.Controls.Add(this.label47);
-            this.tabPage2.Controls.Add(this.label1);
-            this.tabPage2.Controls.Add(this.label56);
-            this.tabPage2.Controls.Add(this.label58);
-            this.tabPage2.Controls.Add(this.label55);
-            this.tabPage2.Controls.Add(this.label38);
-            this.tabPage2.Controls.Add(this.label57);
-            this.tabPage2.Controls.Add(this.label54);
-            this.tabPage2.Controls.Add(this.label39);
-            this.tabPage2.Controls.Add(this.label40);
-            this.tabPage2.Location = new System.Drawing.Point(4, 22);
-            this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage2.Size = new System.Drawing.Size(952, 589);
-            this.tabPage2.TabIndex = 1;
-            this.tabPage2.Text = "1、现场管理机构";
-            this.tabPage2.UseVisualStyleBackColor = true;
-            // 
-            // label61
-            // 
-            this.label61.Font = new System.Drawing.Font("微软雅黑", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label61.Location = new System.Drawing.Point(63, 189);
-            this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(826, 30);
-            this.label61.TabIndex = 87;
-            this.label61.Text = "现场管理机构";
-            this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label53
-            // 
-            this.label53.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label53.Location = new System.Drawing.Point(580, 280);
-            this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(115, 31);
-            this.label53.TabIndex = 78;
-            this.label53.Text = "联系电话";
-            this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label44
-            // 
-            this.label44.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label44.Location = new System.Drawing.Point(272, 280);
-            this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(115, 31);
-            this.label44.TabIndex = 78;
-            this.label44.Text = "职称及证书编号";
-            this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label60
-            // 
-            this.label60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label60.Location = new System.Drawing.Point(580, 340);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(115, 31);
-            this.label60.TabIndex = 80;
-            this.label60.Text = "电子信箱";
-            this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label48
-            // 
-            this.label48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label48.Location = new System.Drawing.Point(63, 280);
-            this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(115, 31);
-            this.label48.TabIndex = 78;
-            this.label48.Text = "技术负责人";
-            this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label59
-            // 
-            this.label59.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label59.Location = new System.Drawing.Point(272, 340);
-            this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(115, 31);
-            this.label59.TabIndex = 80;
-            this.label59.Text = "资格证书及编号";
-            this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label52
-            // 
-            this.label52.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label52.Location = new System.Drawing.Point(580, 310);
-            this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(115, 31);
-            this.label52.TabIndex = 80;
-            this.label52.Text = "联系电话";
-            this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label42
-            // 
-            this.label42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label42.Location = new System.Drawing.Point(272, 310);
-            this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(115, 31);
-            this.label42.TabIndex = 80;
-            this.label42.Text = "职称及证书编号";
-            this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label49
-            // 
-            this.label49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label49.Location = new System.Drawing.Point(63, 310);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(115, 61);
-            this.label49.TabIndex = 80;
-            this.label49.Text = "质检部门负责人";
-            this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label51
-            // 
-            this.label51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label51.Location = new System.Drawing.Point(580, 250);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(115, 31);
-            this.label51.TabIndex = 79;
-            this.label51.Text = "联系电话";
-            this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label41
-            // 
-            this.label41.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label41.Location = new System.Drawing.Point(272, 250);
-            this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(115, 31);
-            this.label41.TabIndex = 79;
-            this.label41.Text = "职称及证书编号";
-            this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label50
-            // 
-            this.label50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label50.Location = new System.Drawing.Point(63, 250);
-            this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(115, 31);
-            this.label50.TabIndex = 79;
-            this.label50.Text = "现场负责人";
-            this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // dgvList1
-            // 
-            this.dgvList1.AllowUserToAddRows = false;
-            this.dgvList1.AllowUserToResizeRows = false;
-            this.dgvList1.BackgroundColor = System.Drawing.SystemColors.Info;
-            this.dgvList1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.dgvList1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvList1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.n1现场管理机构名称,
-            this.n1现场负责人,
-            this.n1技术负责人,
-            this.n1质检部门负责人,
-            this.n1创建人姓名,
-            this.n1创建时间,
-            this.n1更新人姓名,
-            this.n1更新时间});
-            this.dgvList1.Location = new System.Drawing.Point(3, 31);
-            this.dgvList1.MultiSelect = false;
-            this.dgvList1.Name = "dgvList1";
-            this.dgvList1.ReadOnly = true;
-            this.dgvList1.RowTemplate.Height = 30;
-            this.dgvList1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvList1.Size = new System.Drawing.Size(946, 149);
-            this.dgvList1.TabIndex = 1;
-            // 
-            // n1现场管理机构名称
-            // 
-            this.n1现场管理机构名称.DataPropertyName = "现场管理机构名称";
-            this.n1现场管理机构名称.HeaderText = "现场管理机构名称";
-            this.n1现场管理机构名称.Name = "n1现场管理机构名称";
-            this.n1现场管理机构名称.ReadOnly = true;
-            this.n1现场管理机构名称.Width = 200;
-            // 
-            // n1现场负责人
-            // 
-            this.n1现场负责人.DataPropertyName = "现场负责人";
-            this.n1现场负责人.HeaderText = "现场负责人";
-            this.n1现场负责人.Name = "n1现场负责人";
-            this.n1现场负责人.ReadOnly = true;
-            // 
-            // n1技术负责人
-            // 
-            this.n1技术负责人.DataPropertyName = "技术负责人";
-            this.n1技术负责人.HeaderText = "技术负责人";
-            this.n1技术负责人.Name = "n1技术负责人";
-            this.n1技术负责人.ReadOnly = true;
-            // 
-            // n1质检部门负责人
-            // 
-            this.n1质检部门负责人.DataPropertyName = "质检部门负责人";
-            this.n1质检部门负责人.HeaderText = "质检部门负责人";
-            this.n1质检部门负责人.Name = "n1质检部门负责人";
-            this.n1质检部门负责人.ReadOnly = true;
-            this.n1质检部门负责人.Width = 160;
-            // 
-            // n1创建人姓名
-            // 
-            this.n1创建人姓名.DataPropertyName = "创建人姓名";
-            this.n1创建人姓名.HeaderText = "创建人";
-            this.n1创建人姓名.Name = "n1创建人姓名";
-            this.n1创建人姓名.ReadOnly = true;
-            // 
-            // n1创建时间
-            // 
-            this.n1创建时间.DataPropertyName = "创建时间";
-            dataGridViewCellStyle1.Format = "g";
-            this.n1创建时间.DefaultCellStyle = dataGridViewCellStyle1;
-            this.n1创建时间.HeaderText = "创建时间";
-            this.n1创建时间.Name = "n1创建时间";
-            this.n1创建时间.ReadOnly = true;
-            this.n1创建时间.Width = 160;
-            // 
-            // n1更新人姓名
-            // 
-            this.n1更新人姓名.DataPropertyName = "更新人姓名";
-            this.n1更新人姓名.HeaderText = "更新人";
-            this.n1更新人姓名.Name = "n1更新人姓名";
-            this.n1更新人姓名.ReadOnly = true;
-            // 
-            // n1更新时间
-            // 
-            this.n1更新时间.DataPropertyName = "更新时间";
-            dataGridViewCellStyle2.Format = "g";
-            this.n1更新时间.DefaultCellStyle = dataGridViewCellStyle2;
-            this.n1更新时间.HeaderText = "更新时间";
-            this.n1更新时间.Name = "n1更新时间";
-            this.n1更新时间.ReadOnly = true;
-            this.n1更新时间.Width = 160;
-            // 
-            // bn1
-            // 
-            this.bn1.AddNewItem = null;
-            this.bn1.CountItem = this.bindingNavigatorCountItem;
-            this.bn1.DeleteItem = null;
-            this.bn1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.bindingNavigatorMoveFirstItem,
-            this.bindingNavigatorMovePreviousItem,
-            this.bindingNavigatorSeparator,
-            this.bindingNavigatorPositionItem,
-            this.bindingNavigatorCountItem,
-            this.bindingNavigatorSeparator1,
-            this.bindingNavigatorMoveNextItem,
-            this.bindingNavigatorMoveLastItem,
-            this.bindingNavigatorSeparator2,
-            this.btn1新增,
-            this.btn1删除});
-            this.bn1.Location = new System.Drawing.Point(3, 3);
-            this.bn1.MoveFirstItem = this.bindingNavigatorMoveFirstItem;
-            this.bn1.MoveLastItem = this.bindingNavigatorMoveLastItem;
-            this.bn1.MoveNextItem = this.bindingNavigatorMoveNextItem;
-            this.bn1.MovePreviousItem = this.bindingNavigatorMovePreviousItem;
-            this.bn1.Name = "bn1";
-            this.bn1.PositionItem = this.bindingNavigatorPositionItem;
-            this.bn1.Size = new System.Drawing.Size(946, 25);
-            this.bn1.TabIndex = 0;
-            this.bn1.Text = "bindingNavigator1";
-            // 
-            // bindingNavigatorCountItem
-            // 
-            this.bindingNavigatorCountItem.Name = "bindingNavigatorCountItem";
-            this.bindingNavigatorCountItem.Size = new System.Drawing.Size(32, 22);
-            this.bindingNavigatorCountItem.Text = "/ {0}";
-            this.bindingNavigatorCountItem.ToolTipText = "总项数";
-            // 
-            // bindingNavigatorMoveFirstItem
-            // 
-            this.bindingNavigatorMoveFirstItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMoveFirstItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveFirstItem.Image")));
-            this.bindingNavigatorMoveFirstItem.Name = "bindingNavigatorMoveFirstItem";
-            this.bindingNavigatorMoveFirstItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMoveFirstItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMoveFirstItem.Text = "移到第一条记录";
-            // 
-            // bindingNavigatorMovePreviousItem
-            // 
-            this.bindingNavigatorMovePreviousItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMovePreviousItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMovePreviousItem.Image")));
-            this.bindingNavigatorMovePreviousItem.Name = "bindingNavigatorMovePreviousItem";
-            this.bindingNavigatorMovePreviousItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMovePreviousItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMovePreviousItem.Text = "移到上一条记录";
-            // 
-            // bindingNavigatorSeparator
-            // 
-            this.bindingNavigatorSeparator.Name = "bindingNavigatorSeparator";
-            this.bindingNavigatorSeparator.Size = new System.Drawing.Size(6, 25);
-            // 
-            // bindingNavigatorPositionItem
-            // 
-            this.bindingNavigatorPositionItem.AccessibleName = "位置";
-            this.bindingNavigatorPositionItem.AutoSize = false;
-            this.bindingNavigatorPositionItem.Name = "bindingNavigatorPositionItem";
-            this.bindingNavigatorPositionItem.Size = new System.Drawing.Size(50, 23);
-            this.bindingNavigatorPositionItem.Text = "0";
-            this.bindingNavigatorPositionItem.ToolTipText = "当前位置";
-            // 
-            // bindingNavigatorSeparator1
-            // 
-            this.bindingNavigatorSeparator1.Name = "bindingNavigatorSeparator1";
-            this.bindingNavigatorSeparator1.Size = new System.Drawing.Size(6, 25);
-            // 
-            // bindingNavigatorMoveNextItem
-            // 
-            this.bindingNavigatorMoveNextItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMoveNextItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveNextItem.Image")));
-            this.bindingNavigatorMoveNextItem.Name = "bindingNavigatorMoveNextItem";
-            this.bindingNavigatorMoveNextItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMoveNextItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMoveNextItem.Text = "移到下一条记录";
-            // 
-            // bindingNavigatorMoveLastItem
-            // 
-            this.bindingNavigatorMoveLastItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.bindingNavigatorMoveLastItem.Image = ((System.Drawing.Image)(resources.GetObject("bindingNavigatorMoveLastItem.Image")));
-            this.bindingNavigatorMoveLastItem.Name = "bindingNavigatorMoveLastItem";
-            this.bindingNavigatorMoveLastItem.RightToLeftAutoMirrorImage = true;
-            this.bindingNavigatorMoveLastItem.Size = new System.Drawing.Size(23, 22);
-            this.bindingNavigatorMoveLastItem.Text = "移到最后一条记录";
-            // 
-            // bindingNavigatorSeparator2
-            // 
-            this.bindingNavigatorSeparator2.Name = "bindingNavigatorSeparator2";
-            this.bindingNavigatorSeparator2.Size = new System.Drawing.Size(6, 25);
-            // 
-            // btn1新增
-            // 
-            this.btn1新增.Image = global::Enforce.Properties.Resources.Add;
-            this.btn1新增.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btn1新增.Name = "btn1新增";
-            this.btn1新增.Size = new System.Drawing.Size(68, 22);
-            this.btn1新增.Text = "新增(&A)";
-            this.btn1新增.Click += new System.EventHandler(this.btn1新增_Click);
-            // 
-            // btn1删除
-            // 
-            this.btn1删除.Image = global::Enforce.Properties.Resources.delete;
-            this.btn1删除.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btn1删除.Name = "btn1删除";
-            this.btn1删除.Size = new System.Drawing.Size(69, 22);
-            this.btn1删除.Text = "删除(&D)";
-            this.btn1删除.Click += new System.EventHandler(this.btn1删除_Click);
-            // 
-            // label6
-            // 
-            this.label6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label6.Location = new System.Drawing.Point(63, 220);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(115, 31);
-            this.label6.TabIndex = 61;
-            this.label6.Text = "名称";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // tbx1质检部门负责人电子信箱
-            // 
-            this.tbx1质检部门负责人电子信箱.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1质检部门负责人电子信箱.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1质检部门负责人电子信箱.Location = new System.Drawing.Point(701, 345);
-            this.tbx1质检部门负责人电子信箱.MaxLength = 30;
-            this.tbx1质检部门负责人电子信箱.Name = "tbx1质检部门负责人电子信箱";
-            this.tbx1质检部门负责人电子信箱.Size = new System.Drawing.Size(182, 21);
-            this.tbx1质检部门负责人电子信箱.TabIndex = 17;
-            // 
-            // tbx1质检部门负责人资格证书
-            // 
-            this.tbx1质检部门负责人资格证书.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1质检部门负责人资格证书.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1质检部门负责人资格证书.Location = new System.Drawing.Point(392, 345);
-            this.tbx1质检部门负责人资格证书.MaxLength = 20;
-            this.tbx1质检部门负责人资格证书.Name = "tbx1质检部门负责人资格证书";
-            this.tbx1质检部门负责人资格证书.Size = new System.Drawing.Size(66, 21);
-            this.tbx1质检部门负责人资格证书.TabIndex = 15;
-            // 
-            // tbx1质检部门负责人资格证书编号
-            // 
-            this.tbx1质检部门负责人资格证书编号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1质检部门负责人资格证书编号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1质检部门负责人资格证书编号.Location = new System.Drawing.Point(463, 345);
-            this.tbx1质检部门负责人资格证书编号.MaxLength = 20;
-            this.tbx1质检部门负责人资格证书编号.Name = "tbx1质检部门负责人资格证书编号";
-            this.tbx1质检部门负责人资格证书编号.Size = new System.Drawing.Size(112, 21);
-            this.tbx1质检部门负责人资格证书编号.TabIndex = 16;
-            // 
-            // tbx1质检部门负责人联系电话
-            // 
-            this.tbx1质检部门负责人联系电话.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1质检部门负责人联系电话.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1质检部门负责人联系电话.Location = new System.Drawing.Point(701, 315);
-            this.tbx1质检部门负责人联系电话.MaxLength = 30;
-            this.tbx1质检部门负责人联系电话.Name = "tbx1质检部门负责人联系电话";
-            this.tbx1质检部门负责人联系电话.Size = new System.Drawing.Size(182, 21);
-            this.tbx1质检部门负责人联系电话.TabIndex = 14;
-            // 
-            // tbx1质检部门负责人职称证书编号
-            // 
-            this.tbx1质检部门负责人职称证书编号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1质检部门负责人职称证书编号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1质检部门负责人职称证书编号.Location = new System.Drawing.Point(463, 315);
-            this.tbx1质检部门负责人职称证书编号.MaxLength = 20;
-            this.tbx1质检部门负责人职称证书编号.Name = "tbx1质检部门负责人职称证书编号";
-            this.tbx1质检部门负责人职称证书编号.Size = new System.Drawing.Size(112, 21);
-            this.tbx1质检部门负责人职称证书编号.TabIndex = 13;
-            // 
-            // tbx1技术负责人联系电话
-            // 
-            this.tbx1技术负责人联系电话.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1技术负责人联系电话.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1技术负责人联系电话.Location = new System.Drawing.Point(701, 285);
-            this.tbx1技术负责人联系电话.MaxLength = 30;
-            this.tbx1技术负责人联系电话.Name = "tbx1技术负责人联系电话";
-            this.tbx1技术负责人联系电话.Size = new System.Drawing.Size(182, 21);
-            this.tbx1技术负责人联系电话.TabIndex = 10;
-            // 
-            // tbx1技术负责人证书编号
-            // 
-            this.tbx1技术负责人证书编号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1技术负责人证书编号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1技术负责人证书编号.Location = new System.Drawing.Point(463, 285);
-            this.tbx1技术负责人证书编号.MaxLength = 100;
-            this.tbx1技术负责人证书编号.Name = "tbx1技术负责人证书编号";
-            this.tbx1技术负责人证书编号.Size = new System.Drawing.Size(112, 21);
-            this.tbx1技术负责人证书编号.TabIndex = 9;
-            // 
-            // tbx1现场管理机构名称
-            // 
-            this.tbx1现场管理机构名称.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1现场管理机构名称.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1现场管理机构名称.Location = new System.Drawing.Point(184, 225);
-            this.tbx1现场管理机构名称.MaxLength = 100;
-            this.tbx1现场管理机构名称.Name = "tbx1现场管理机构名称";
-            this.tbx1现场管理机构名称.Size = new System.Drawing.Size(699, 21);
-            this.tbx1现场管理机构名称.TabIndex = 2;
-            // 
-            // tbx1现场负责人联系电话
-            // 
-            this.tbx1现场负责人联系电话.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1现场负责人联系电话.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1现场负责人联系电话.Location = new System.Drawing.Point(701, 255);
-            this.tbx1现场负责人联系电话.MaxLength = 30;
-            this.tbx1现场负责人联系电话.Name = "tbx1现场负责人联系电话";
-            this.tbx1现场负责人联系电话.Size = new System.Drawing.Size(182, 21);
-            this.tbx1现场负责人联系电话.TabIndex = 6;
-            // 
-            // tbx1现场负责人证书编号
-            // 
-            this.tbx1现场负责人证书编号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1现场负责人证书编号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1现场负责人证书编号.Location = new System.Drawing.Point(463, 255);
-            this.tbx1现场负责人证书编号.MaxLength = 100;
-            this.tbx1现场负责人证书编号.Name = "tbx1现场负责人证书编号";
-            this.tbx1现场负责人证书编号.Size = new System.Drawing.Size(112, 21);
-            this.tbx1现场负责人证书编号.TabIndex = 5;
-            // 
-            // cbb1技术负责人职称
-            // 
-            this.cbb1技术负责人职称.FormattingEnabled = true;
-            this.cbb1技术负责人职称.Location = new System.Drawing.Point(392, 285);
-            this.cbb1技术负责人职称.MaxLength = 20;
-            this.cbb1技术负责人职称.Name = "cbb1技术负责人职称";
-            this.cbb1技术负责人职称.Size = new System.Drawing.Size(66, 20);
-            this.cbb1技术负责人职称.TabIndex = 8;
-            // 
-            // cbb1质检部门负责人职称
-            // 
-            this.cbb1质检部门负责人职称.FormattingEnabled = true;
-            this.cbb1质检部门负责人职称.Location = new System.Drawing.Point(392, 315);
-            this.cbb1质检部门负责人职称.MaxLength = 20;
-            this.cbb1质检部门负责人职称.Name = "cbb1质检部门负责人职称";
-            this.cbb1质检部门负责人职称.Size = new System.Drawing.Size(66, 20);
-            this.cbb1质检部门负责人职称.TabIndex = 12;
-            // 
-            // cbb1现场负责人职称
-            // 
-            this.cbb1现场负责人职称.FormattingEnabled = true;
-            this.cbb1现场负责人职称.Location = new System.Drawing.Point(392, 255);
-            this.cbb1现场负责人职称.MaxLength = 20;
-            this.cbb1现场负责人职称.Name = "cbb1现场负责人职称";
-            this.cbb1现场负责人职称.Size = new System.Drawing.Size(66, 20);
-            this.cbb1现场负责人职称.TabIndex = 4;
-            // 
-            // tbx1技术负责人
-            // 
-            this.tbx1技术负责人.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1技术负责人.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1技术负责人.Location = new System.Drawing.Point(184, 285);
-            this.tbx1技术负责人.MaxLength = 10;
-            this.tbx1技术负责人.Name = "tbx1技术负责人";
-            this.tbx1技术负责人.Size = new System.Drawing.Size(82, 21);
-            this.tbx1技术负责人.TabIndex = 7;
-            // 
-            // tbx1质检部门负责人
-            // 
-            this.tbx1质检部门负责人.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1质检部门负责人.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1质检部门负责人.Location = new System.Drawing.Point(184, 330);
-            this.tbx1质检部门负责人.MaxLength = 10;
-            this.tbx1质检部门负责人.Name = "tbx1质检部门负责人";
-            this.tbx1质检部门负责人.Size = new System.Drawing.Size(82, 21);
-            this.tbx1质检部门负责人.TabIndex = 11;
-            // 
-            // tbx1现场负责人
-            // 
-            this.tbx1现场负责人.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx1现场负责人.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx1现场负责人.Location = new System.Drawing.Point(184, 255);
-            this.tbx1现场负责人.MaxLength = 10;
-            this.tbx1现场负责人.Name = "tbx1现场负责人";
-            this.tbx1现场负责人.Size = new System.Drawing.Size(82, 21);
-            this.tbx1现场负责人.TabIndex = 3;
-            // 
-            // label45
-            // 
-            this.label45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label45.Location = new System.Drawing.Point(177, 280);
-            this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(96, 31);
-            this.label45.TabIndex = 77;
-            this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label46
-            // 
-            this.label46.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label46.Location = new System.Drawing.Point(177, 310);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(96, 61);
-            this.label46.TabIndex = 76;
-            this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label47
-            // 
-            this.label47.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label47.Location = new System.Drawing.Point(177, 250);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(96, 31);
-            this.label47.TabIndex = 75;
-            this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label1
-            // 
-            this.label1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label1.Location = new System.Drawing.Point(177, 220);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(712, 31);
-            this.label1.TabIndex = 60;
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label56
-            // 
-            this.label56.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label56.Location = new System.Drawing.Point(694, 280);
-            this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(195, 31);
-            this.label56.TabIndex = 83;
-            this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label58
-            // 
-            this.label58.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label58.Location = new System.Drawing.Point(694, 340);
-            this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(195, 31);
-            this.label58.TabIndex = 82;
-            this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label55
-            // 
-            this.label55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label55.Location = new System.Drawing.Point(694, 310);
-            this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(195, 31);
-            this.label55.TabIndex = 82;
-            this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label38
-            // 
-            this.label38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label38.Location = new System.Drawing.Point(386, 280);
-            this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(195, 31);
-            this.label38.TabIndex = 83;
-            this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label57
-            // 
-            this.label57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label57.Location = new System.Drawing.Point(386, 340);
-            this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(195, 31);
-            this.label57.TabIndex = 82;
-            this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label54
-            // 
-            this.label54.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label54.Location = new System.Drawing.Point(694, 250);
-            this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(195, 31);
-            this.label54.TabIndex = 81;
-            this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label39
-            // 
-            this.label39.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label39.Location = new System.Drawing.Point(386, 310);
-            this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(195, 31);
-            this.label39.TabIndex = 82;
-            this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label40
-            // 
-            this.label40.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label40.Location = new System.Drawing.Point(386, 250);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(195, 31);
-            this.label40.TabIndex = 81;
-            this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // tabPage3
-            // 
-            this.tabPage3.Controls.Add(this.label71);
-            this.tabPage3.Controls.Add(this.label69);
-            this.tabPage3.Controls.Add(this.ucSupervisionPerson2);
-            this.tabPage3.Controls.Add(this.label62);
-            this.tabPage3.Controls.Add(this.label66);
-            this.tabPage3.Controls.Add(this.label67);
-            this.tabPage3.Controls.Add(this.label73);
-            this.tabPage3.Controls.Add(this.label88);
-            this.tabPage3.Controls.Add(this.label74);
-            this.tabPage3.Controls.Add(this.label75);
-            this.tabPage3.Controls.Add(this.label76);
-            this.tabPage3.Controls.Add(this.dgvList2);
-            this.tabPage3.Controls.Add(this.bn2);
-            this.tabPage3.Controls.Add(this.label80);
-            this.tabPage3.Controls.Add(this.tbx2现场负责人联系电话);
-            this.tabPage3.Controls.Add(this.tbx2现场负责人证书编号);
-            this.tabPage3.Controls.Add(this.tbx2勘测单位名称);
-            this.tabPage3.Controls.Add(this.tbx2勘测单位资质等级证书编号);
-            this.tabPage3.Controls.Add(this.tbx2法定代表人联系电话);
-            this.tabPage3.Controls.Add(this.cbb2现场负责人职称);
-            this.tabPage3.Controls.Add(this.cbb2勘测单位资质等级);
-            this.tabPage3.Controls.Add(this.cbb2法定代表人职务);
-            this.tabPage3.Controls.Add(this.cbb2法定代表人职称);
-            this.tabPage3.Controls.Add(this.tbx2现场负责人);
-            this.tabPage3.Controls.Add(this.tbx2法定代表人);
-            this.tabPage3.Controls.Add(this.label63);
-            this.tabPage3.Controls.Add(this.label65);
-            this.tabPage3.Controls.Add(this.label77);
-            this.tabPage3.Controls.Add(this.label78);
-            this.tabPage3.Controls.Add(this.label82);
-            this.tabPage3.Controls.Add(this.label87);
-            this.tabPage3.Controls.Add(this.label84);
-            this.tabPage3.Controls.Add(this.label86);
-            this.tabPage3.Location = new System.Drawing.Point(4, 22);
-            this.tabPage3.Name = "tabPage3";
-            this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage3.Size = new System.Drawing.Size(952, 589);
-            this.tabPage3.TabIndex = 2;
-            this.tabPage3.Text = "2、勘测单位";
-            this.tabPage3.UseVisualStyleBackColor = true;
-            // 
-            // label71
-            // 
-            this.label71.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label71.Location = new System.Drawing.Point(123, 310);
-            this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(55, 152);
-            this.label71.TabIndex = 171;
-            this.label71.Text = "成员";
-            this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label69
-            // 
-            this.label69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label69.Location = new System.Drawing.Point(63, 280);
-            this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(61, 182);
-            this.label69.TabIndex = 111;
-            this.label69.Text = "现场主要\r\n\r\n人员";
-            this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // ucSupervisionPerson2
-            // 
-            this.ucSupervisionPerson2.CanEdit = true;
-            this.ucSupervisionPerson2.Location = new System.Drawing.Point(177, 312);
-            this.ucSupervisionPerson2.Name = "ucSupervisionPerson2";
-            this.ucSupervisionPerson2.Size = new System.Drawing.Size(712, 150);
-            this.ucSupervisionPerson2.TabIndex = 131;
-            // 
-            // label62
-            // 
-            this.label62.Font = new System.Drawing.Font("微软雅黑", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label62.Location = new System.Drawing.Point(63, 189);
-            this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(826, 30);
-            this.label62.TabIndex = 130;
-            this.label62.Text = "勘测单位";
-            this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label66
-            // 
-            this.label66.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label66.Location = new System.Drawing.Point(580, 280);
-            this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(115, 31);
-            this.label66.TabIndex = 112;
-            this.label66.Text = "联系电话";
-            this.label66.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label67
-            // 
-            this.label67.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label67.Location = new System.Drawing.Point(272, 280);
-            this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(115, 31);
-            this.label67.TabIndex = 113;
-            this.label67.Text = "职称及证书编号";
-            this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label73
-            // 
-            this.label73.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label73.Location = new System.Drawing.Point(123, 280);
-            this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(55, 31);
-            this.label73.TabIndex = 120;
-            this.label73.Text = "负责人";
-            this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label88
-            // 
-            this.label88.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label88.Location = new System.Drawing.Point(580, 220);
-            this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(115, 31);
-            this.label88.TabIndex = 114;
-            this.label88.Text = "资质等级及证书编号";
-            this.label88.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label74
-            // 
-            this.label74.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label74.Location = new System.Drawing.Point(580, 250);
-            this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(115, 31);
-            this.label74.TabIndex = 114;
-            this.label74.Text = "联系电话";
-            this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label75
-            // 
-            this.label75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label75.Location = new System.Drawing.Point(272, 250);
-            this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(115, 31);
-            this.label75.TabIndex = 115;
-            this.label75.Text = "职务职称";
-            this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // label76
-            // 
-            this.label76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label76.Location = new System.Drawing.Point(63, 250);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(115, 31);
-            this.label76.TabIndex = 116;
-            this.label76.Text = "法定代表人";
-            this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // dgvList2
-            // 
-            this.dgvList2.AllowUserToAddRows = false;
-            this.dgvList2.AllowUserToResizeRows = false;
-            this.dgvList2.BackgroundColor = System.Drawing.SystemColors.Info;
-            this.dgvList2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.dgvList2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgvList2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.n2勘测单位名称,
-            this.n2法定代表人,
-            this.n2现场负责人,
-            this.n2现场成员1,
-            this.n2现场成员2,
-            this.dataGridViewTextBoxColumn5,
-            this.dataGridViewTextBoxColumn6,
-            this.dataGridViewTextBoxColumn7,
-            this.dataGridViewTextBoxColumn8});
-            this.dgvList2.Location = new System.Drawing.Point(3, 31);
-            this.dgvList2.MultiSelect = false;
-            this.dgvList2.Name = "dgvList2";
-            this.dgvList2.ReadOnly = true;
-            this.dgvList2.RowTemplate.Height = 30;
-            this.dgvList2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvList2.Size = new System.Drawing.Size(946, 149);
-            this.dgvList2.TabIndex = 1;
-            // 
-            // n2勘测单位名称
-            // 
-            this.n2勘测单位名称.DataPropertyName = "勘测单位名称";
-            this.n2勘测单位名称.HeaderText = "勘测单位名称";
-            this.n2勘测单位名称.Name = "n2勘测单位名称";
-            this.n2勘测单位名称.ReadOnly = true;
-            this.n2勘测单位名称.Width = 200;
-            // 
-            // n2法定代表人
-            // 
-            this.n2法定代表人.DataPropertyName = "法定代表人";
-            this.n2法定代表人.HeaderText = "法定代表人";
-            this.n2法定代表人.Name = "n2法定代表人";
-            this.n2法定代表人.ReadOnly = true;
-            // 
-            // n2现场负责人
-            // 
-            this.n2现场负责人.DataPropertyName = "现场负责人";
-            this.n2现场负责人.HeaderText = "现场负责人";
-            this.n2现场负责人.Name = "n2现场负责人";
-            this.n2现场负责人.ReadOnly = true;
-            // 
-            // n2现场成员1
-            // 
-            this.n2现场成员1.DataPropertyName = "现场成员1";
-            this.n2现场成员1.HeaderText = "现场成员1";
-            this.n2现场成员1.Name = "n2现场成员1";
-            this.n2现场成员1.ReadOnly = true;
-            // 
-            // n2现场成员2
-            // 
-            this.n2现场成员2.DataPropertyName = "现场成员2";
-            this.n2现场成员2.HeaderText = "现场成员2";
-            this.n2现场成员2.Name = "n2现场成员2";
-            this.n2现场成员2.ReadOnly = true;
-            // 
-            // dataGridViewTextBoxColumn5
-            // 
-            this.dataGridViewTextBoxColumn5.DataPropertyName = "创建人姓名";
-            this.dataGridViewTextBoxColumn5.HeaderText = "创建人";
-            this.dataGridViewTextBoxColumn5.Name = "dataGridViewTextBoxColumn5";
-            this.dataGridViewTextBoxColumn5.ReadOnly = true;
-            // 
-            // dataGridViewTextBoxColumn6
-            // 
-            this.dataGridViewTextBoxColumn6.DataPropertyName = "创建时间";
-            dataGridViewCellStyle3.Format = "g";
-            this.dataGridViewTextBoxColumn6.DefaultCellStyle = dataGridViewCellStyle3;
-            this.dataGridViewTextBoxColumn6.HeaderText = "创建时间";
-            this.dataGridViewTextBoxColumn6.Name = "dataGridViewTextBoxColumn6";
-            this.dataGridViewTextBoxColumn6.ReadOnly = true;
-            this.dataGridViewTextBoxColumn6.Width = 160;
-            // 
-            // dataGridViewTextBoxColumn7
-            // 
-            this.dataGridViewTextBoxColumn7.DataPropertyName = "更新人姓名";
-            this.dataGridViewTextBoxColumn7.HeaderText = "更新人";
-            this.dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
-            this.dataGridViewTextBoxColumn7.ReadOnly = true;
-            // 
-            // dataGridViewTextBoxColumn8
-            // 
-            this.dataGridViewTextBoxColumn8.DataPropertyName = "更新时间";
-            dataGridViewCellStyle4.Format = "g";
-            this.dataGridViewTextBoxColumn8.DefaultCellStyle = dataGridViewCellStyle4;
-            this.dataGridViewTextBoxColumn8.HeaderText = "更新时间";
-            this.dataGridViewTextBoxColumn8.Name = "dataGridViewTextBoxColumn8";
-            this.dataGridViewTextBoxColumn8.ReadOnly = true;
-            this.dataGridViewTextBoxColumn8.Width = 160;
-            // 
-            // bn2
-            // 
-            this.bn2.AddNewItem = null;
-            this.bn2.CountItem = this.toolStripLabel1;
-            this.bn2.DeleteItem = null;
-            this.bn2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripButton1,
-            this.toolStripButton2,
-            this.toolStripSeparator2,
-            this.toolStripTextBox1,
-            this.toolStripLabel1,
-            this.toolStripSeparator3,
-            this.toolStripButton3,
-            this.toolStripButton4,
-            this.toolStripSeparator4,
-            this.btn2新增,
-            this.btn2删除});
-            this.bn2.Location = new System.Drawing.Point(3, 3);
-            this.bn2.MoveFirstItem = this.toolStripButton1;
-            this.bn2.MoveLastItem = this.toolStripButton4;
-            this.bn2.MoveNextItem = this.toolStripButton3;
-            this.bn2.MovePreviousItem = this.toolStripButton2;
-            this.bn2.Name = "bn2";
-            this.bn2.PositionItem = this.toolStripTextBox1;
-            this.bn2.Size = new System.Drawing.Size(946, 25);
-            this.bn2.TabIndex = 0;
-            this.bn2.Text = "bindingNavigator1";
-            // 
-            // toolStripLabel1
-            // 
-            this.toolStripLabel1.Name = "toolStripLabel1";
-            this.toolStripLabel1.Size = new System.Drawing.Size(32, 22);
-            this.toolStripLabel1.Text = "/ {0}";
-            this.toolStripLabel1.ToolTipText = "总项数";
-            // 
-            // toolStripButton1
-            // 
-            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton1.Image")));
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.RightToLeftAutoMirrorImage = true;
-            this.toolStripButton1.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButton1.Text = "移到第一条记录";
-            // 
-            // toolStripButton2
-            // 
-            this.toolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton2.Image")));
-            this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.RightToLeftAutoMirrorImage = true;
-            this.toolStripButton2.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButton2.Text = "移到上一条记录";
-            // 
-            // toolStripSeparator2
-            // 
-            this.toolStripSeparator2.Name = "toolStripSeparator2";
-            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
-            // 
-            // toolStripTextBox1
-            // 
-            this.toolStripTextBox1.AccessibleName = "位置";
-            this.toolStripTextBox1.AutoSize = false;
-            this.toolStripTextBox1.Name = "toolStripTextBox1";
-            this.toolStripTextBox1.Size = new System.Drawing.Size(50, 23);
-            this.toolStripTextBox1.Text = "0";
-            this.toolStripTextBox1.ToolTipText = "当前位置";
-            // 
-            // toolStripSeparator3
-            // 
-            this.toolStripSeparator3.Name = "toolStripSeparator3";
-            this.toolStripSeparator3.Size = new System.Drawing.Size(6, 25);
-            // 
-            // toolStripButton3
-            // 
-            this.toolStripButton3.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton3.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton3.Image")));
-            this.toolStripButton3.Name = "toolStripButton3";
-            this.toolStripButton3.RightToLeftAutoMirrorImage = true;
-            this.toolStripButton3.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButton3.Text = "移到下一条记录";
-            // 
-            // toolStripButton4
-            // 
-            this.toolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton4.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton4.Image")));
-            this.toolStripButton4.Name = "toolStripButton4";
-            this.toolStripButton4.RightToLeftAutoMirrorImage = true;
-            this.toolStripButton4.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButton4.Text = "移到最后一条记录";
-            // 
-            // toolStripSeparator4
-            // 
-            this.toolStripSeparator4.Name = "toolStripSeparator4";
-            this.toolStripSeparator4.Size = new System.Drawing.Size(6, 25);
-            // 
-            // btn2新增
-            // 
-            this.btn2新增.Image = global::Enforce.Properties.Resources.Add;
-            this.btn2新增.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btn2新增.Name = "btn2新增";
-            this.btn2新增.Size = new System.Drawing.Size(68, 22);
-            this.btn2新增.Text = "新增(&A)";
-            this.btn2新增.Click += new System.EventHandler(this.btn2新增_Click);
-            // 
-            // btn2删除
-            // 
-            this.btn2删除.Image = global::Enforce.Properties.Resources.delete;
-            this.btn2删除.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.btn2删除.Name = "btn2删除";
-            this.btn2删除.Size = new System.Drawing.Size(69, 22);
-            this.btn2删除.Text = "删除(&D)";
-            this.btn2删除.Click += new System.EventHandler(this.btn2删除_Click);
-            // 
-            // label80
-            // 
-            this.label80.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label80.Location = new System.Drawing.Point(63, 220);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(115, 31);
-            this.label80.TabIndex = 107;
-            this.label80.Text = "名称";
-            this.label80.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // tbx2现场负责人联系电话
-            // 
-            this.tbx2现场负责人联系电话.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx2现场负责人联系电话.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx2现场负责人联系电话.Location = new System.Drawing.Point(701, 285);
-            this.tbx2现场负责人联系电话.MaxLength = 30;
-            this.tbx2现场负责人联系电话.Name = "tbx2现场负责人联系电话";
-            this.tbx2现场负责人联系电话.Size = new System.Drawing.Size(182, 21);
-            this.tbx2现场负责人联系电话.TabIndex = 12;
-            // 
-            // tbx2现场负责人证书编号
-            // 
-            this.tbx2现场负责人证书编号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx2现场负责人证书编号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx2现场负责人证书编号.Location = new System.Drawing.Point(462, 285);
-            this.tbx2现场负责人证书编号.MaxLength = 100;
-            this.tbx2现场负责人证书编号.Name = "tbx2现场负责人证书编号";
-            this.tbx2现场负责人证书编号.Size = new System.Drawing.Size(112, 21);
-            this.tbx2现场负责人证书编号.TabIndex = 11;
-            // 
-            // tbx2勘测单位名称
-            // 
-            this.tbx2勘测单位名称.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx2勘测单位名称.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx2勘测单位名称.Location = new System.Drawing.Point(184, 225);
-            this.tbx2勘测单位名称.MaxLength = 100;
-            this.tbx2勘测单位名称.Name = "tbx2勘测单位名称";
-            this.tbx2勘测单位名称.Size = new System.Drawing.Size(391, 21);
-            this.tbx2勘测单位名称.TabIndex = 2;
-            // 
-            // tbx2勘测单位资质等级证书编号
-            // 
-            this.tbx2勘测单位资质等级证书编号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx2勘测单位资质等级证书编号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx2勘测单位资质等级证书编号.Location = new System.Drawing.Point(771, 225);
-            this.tbx2勘测单位资质等级证书编号.MaxLength = 20;
-            this.tbx2勘测单位资质等级证书编号.Name = "tbx2勘测单位资质等级证书编号";
-            this.tbx2勘测单位资质等级证书编号.Size = new System.Drawing.Size(112, 21);
-            this.tbx2勘测单位资质等级证书编号.TabIndex = 4;
-            // 
-            // tbx2法定代表人联系电话
-            // 
-            this.tbx2法定代表人联系电话.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx2法定代表人联系电话.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx2法定代表人联系电话.Location = new System.Drawing.Point(701, 255);
-            this.tbx2法定代表人联系电话.MaxLength = 30;
-            this.tbx2法定代表人联系电话.Name = "tbx2法定代表人联系电话";
-            this.tbx2法定代表人联系电话.Size = new System.Drawing.Size(182, 21);
-            this.tbx2法定代表人联系电话.TabIndex = 8;
-            // 
-            // cbb2现场负责人职称
-            // 
-            this.cbb2现场负责人职称.FormattingEnabled = true;
-            this.cbb2现场负责人职称.Location = new System.Drawing.Point(392, 285);
+            this.InitializeComponent();
+        }
+
+        private Supervision.水利工程质量监督注册登记DataTable 工程
+        {
+            get { return SupervisionInfo._supervision.水利工程质量监督注册登记; }
+        }
+
+        private void FrmSupervisionInfo_Load(object sender, EventArgs e)
+        {
+            // The project and its participants are read through the service into the shared dataset.
+            SupervisionInfo._supervision.Merge(SupervisionInfo._BnsSupervision.LoadSupervisionInfoByID(this.ID));
+            Supervision.水利工程质量监督注册登记Row row = this.工程.FindBy水利工程质量监督注册登记ID(this.ID);
+            if (row == null)
+            {
+                row = this.工程.New水利工程质量监督注册登记Row();
+                NewRow(row, "水利工程质量监督注册登记ID", this.ID);
+                row.执法机构ID = SysConfigInfo.CurrentOrganID;
+                row.部门ID = SysConfigInfo.CurrentDepartment.部门ID;
+                row.创建人ID = SysConfigInfo.CurrentUserID;
+                this.工程.Add水利工程质量监督注册登记Row(row);
+                this.Text = "新工程注册登记";
+            }
+            else
+            {
+                this.Text = "工程注册登记——" + row.工程名称;
+            }
+            this.dv工程 = new DataView(this.工程, "水利工程质量监督注册登记ID = " + this.ID, "", DataViewRowState.CurrentRows);
+            this.cbb部门名称.DisplayMember = "部门";
+            this.cbb部门名称.ValueMember = "部门ID";
+            this.cbb部门名称.DataSource = new DataView(SysConfigInfo._sysdb.部门, "执法机构ID = " + SysConfigInfo.CurrentOrganID, "部门ID", DataViewRowState.CurrentRows);
+            this.cbb部门名称.DataBindings.Add("SelectedValue", this.dv工程, "部门ID", true, DataSourceUpdateMode.OnPropertyChanged);
+            Bind(this.tabPage1, "", this.dv工程);
+
+            this.bss = new BindingSource[] { this.bs1, this.bs2, this.bs3, this.bs4, this.bs5, this.bs6 };
+            DataGridView[] grids = { this.dgvList1, this.dgvList2, this.dgvList3, this.dgvList4, this.dgvList5, this.dgvList6 };
+            BindingNavigator[] navigators = { this.bn1, this.bn2, this.bn3, this.bn4, this.bn5, this.bn6 };
+            this.pages = new TabPage[] { this.tabPage2, this.tabPage3, this.tabPage4, this.tabPage5, this.tabPage6, this.tabPage7 };
+            for (int i = 0; i < this.bss.Length; i++)
+            {
+                this.bss[i].DataSource = new DataView(SupervisionInfo._supervision.Tables[参建单位[i]]);
+                this.bss[i].Filter = "水利工程质量监督注册登记ID = " + this.ID;
+                grids[i].AutoGenerateColumns = false;
+                grids[i].DataSource = this.bss[i];
+                navigators[i].BindingSource = this.bss[i];
+                Bind(this.pages[i], (i + 1).ToString(), this.bss[i]);
+            }
+            this.ucSupervisionPerson2.Bind(this.bs2, "现场成员1", "现场成员2");
+            this.ucSupervisionPerson3.Bind(this.bs3, "现场成员1", "现场成员2");
+            this.ucSupervisionPerson51.Bind(this.bs5, "监理工程师1", "监理工程师2", "监理工程师3");
+            this.ucSupervisionPerson52.Bind(this.bs5, "监理员1", "监理员2", "监理员3");
+            for (int i = 0; i < this.bss.Length; i++)
+            {
+                this.EnableEditors(i);
+            }
+        }
+
+        /// <summary>
+        /// Each editor is bound by its name to the column of the same name: tbx, cbb and rtb by
+        /// Text, dtp and nud by Value. A participant editor's name carries its page number after
+        /// the prefix, e.g. tbx2法定代表人 is 勘测单位.法定代表人.
+        /// </summary>
+        private static void Bind(Control parent, string page, object source)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                Match m = Regex.Match(control.Name, "^(tbx|cbb|rtb|dtp|nud)" + page + @"(\D.*)$");
+                if (m.Success && control.Name != "cbb部门名称")
+                {
+                    string property = (control is DateTimePicker || control is NumericUpDown) ? "Value" : "Text";
+                    control.DataBindings.Add(property, source, m.Groups[2].Value, true, DataSourceUpdateMode.OnPropertyChanged);
+                }
+                Bind(control, page, source);
+            }
+        }
+
+        /// <summary>
+        /// A new row gets its key, the project, and a value in every other column, because the
+        /// typed getters throw on an empty column.
+        /// </summary>
+        private static void NewRow(DataRow row, string key, int id)
+        {
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                if (column.DataType == typeof(string)) row[column] = "";
+                else if (column.DataType == typeof(DateTime)) row[column] = DateTime.Today;
+                else row[column] = Convert.ChangeType(0, column.DataType);
+            }
+            row[key] = id;
+            row["创建人姓名"] = SysConfigInfo.CurrentUser.姓名;
+            row["创建时间"] = DateTime.Now;
+        }
+
+        private void AddParticipant(int i)
+        {
+            // The current row's edits are kept before the list changes.
+            EndEdit(this.bss[i]);
+            DataTable table = SupervisionInfo._supervision.Tables[参建单位[i]];
+            DataRow row = table.NewRow();
+            NewRow(row, table.TableName + "ID", SysConfigInfo._BnsSysConfig.GetCounter(table.TableName));
+            row["水利工程质量监督注册登记ID"] = this.ID;
+            table.Rows.Add(row);
+            this.bss[i].Position = this.bss[i].Find(table.TableName + "ID", row[table.TableName + "ID"]);
+        }
+
+        /// <summary>
+        /// Commits the edits of every row the BindingSource lists (row by row, which does not
+        /// depend on the current position).
+        /// </summary>
+        private static void EndEdit(BindingSource bs)
+        {
+            foreach (DataRowView view in (DataView)bs.List)
+            {
+                view.EndEdit();
+            }
+        }
+
+        private void DeleteParticipant(int i)
+        {
+            // Only the list changes here; the deletion is stored by 保存 and undone by 关闭.
+            if (this.bss[i].Count > 0)
+            {
+                this.bss[i].RemoveCurrent();
+            }
+        }
+
+        /// <summary>
+        /// A participant page's editors work only while the page has a current row.
+        /// </summary>
+        private void EnableEditors(int i)
+        {
+            if (this.pages == null)
+            {
+                return;
+            }
+            Enable(this.pages[i], this.bss[i].Count > 0);
+        }
+
+        private static void Enable(Control parent, bool enabled)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (Regex.IsMatch(control.Name, "^(tbx|cbb|rtb|dtp|nud|ucSupervisionPerson)"))
+                {
+                    control.Enabled = enabled;
+                }
+                else
+                {
+                    Enable(control, enabled);
+                }
+            }
+        }
+
+        private void btn1新增_Click(object sender, EventArgs e) { this.AddParticipant(0); }
+        private void btn2新增_Click(object sender, EventArgs e) { this.AddParticipant(1); }
+        private void btn3新增_Click(object sender, EventArgs e) { this.AddParticipant(2); }
+        private void btn4新增_Click(object sender, EventArgs e) { this.AddParticipant(3); }
+        private void btn5新增_Click(object sender, EventArgs e) { this.AddParticipant(4); }
+        private void btn6新增_Click(object sender, EventArgs e) { this.AddParticipant(5); }
+        private void btn1删除_Click(object sender, EventArgs e) { this.DeleteParticipant(0); }
+        private void btn2删除_Click(object sender, EventArgs e) { this.DeleteParticipant(1); }
+        private void btn3删除_Click(object sender, EventArgs e) { this.DeleteParticipant(2); }
+        private void btn4删除_Click(object sender, EventArgs e) { this.DeleteParticipant(3); }
+        private void btn5删除_Click(object sender, EventArgs e) { this.DeleteParticipant(4); }
+        private void btn6删除_Click(object sender, EventArgs e) { this.DeleteParticipant(5); }
+        private void bs1_PositionChanged(object sender, EventArgs e) { this.EnableEditors(0); }
+        private void bs2_PositionChanged(object sender, EventArgs e) { this.EnableEditors(1); }
+        private void bs3_PositionChanged(object sender, EventArgs e) { this.EnableEditors(2); }
+        private void bs4_PositionChanged(object sender, EventArgs e) { this.EnableEditors(3); }
+        private void bs5_PositionChanged(object sender, EventArgs e) { this.EnableEditors(4); }
+        private void bs6_PositionChanged(object sender, EventArgs e) { this.EnableEditors(5); }
+
+        /// <summary>
+        /// 保存工程及其参建单位
+        /// </summary>
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            this.Validate();
+            this.BindingContext[this.dv工程].EndCurrentEdit();
+            foreach (BindingSource bs in this.bss)
+            {
+                EndEdit(bs);
+            }
+            if (this.tbx工程名称.Text.Trim() == "")
+            {
+                MessageBox.Show("必须填写工程名称！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            foreach (string name in 参建单位)
+            {
+                foreach (DataRow row in SupervisionInfo._supervision.Tables[name].Rows)
+                {
+                    if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
+                    {
+                        row["更新人姓名"] = SysConfigInfo.CurrentUser.姓名;
+                        row["更新时间"] = DateTime.Now;
+                    }
+                }
+            }
+            string errMsg = SupervisionInfo._BnsSupervision.SaveSupervision((Supervision)SupervisionInfo._supervision.GetChanges());
+            if (errMsg != "OK")
+            {
+                MessageBox.Show("保存失败！错误信息为：【" + errMsg + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            // Accepted only after "OK"; on failure the edits stay pending for the next try.
+            SupervisionInfo._supervision.AcceptChanges();
+            MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            this.DialogResult = DialogResult.OK;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void FrmSupervisionInfo_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Closing without a successful save discards the unsaved edits of the project and its
+            // participants, including rows added here.
+            this.工程.RejectChanges();
+            foreach (string name in 参建单位)
+            {
+                SupervisionInfo._supervision.Tables[name].RejectChanges();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
