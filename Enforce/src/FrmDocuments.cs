@@ -122,12 +122,12 @@ namespace Enforce
 
             // Type.GetType only searches the calling assembly and mscorlib unless 文书类名 is
             // assembly-qualified. An unresolved name gives null, and GetAssembly then throws.
-            Type onwType = Type.GetType(asmClassName);
+            Type ownType = Type.GetType(asmClassName);
 
-            Assembly asm = Assembly.GetAssembly(onwType);
+            Assembly asm = Assembly.GetAssembly(ownType);
 
 
-            ctl = (BaseUserControl)asm.CreateInstance(onwType.FullName);
+            ctl = (BaseUserControl)asm.CreateInstance(ownType.FullName);
 
             // The case ID is assigned before InitControls and ShowData run.
             this.ctl.iObjectID = EnforcementID;

@@ -233,10 +233,10 @@ namespace Enforce
                 BLL.EnforceInfo._enforcement.行政处罚审批表.Add行政处罚审批表Row(dr);
             // Only the pending changes go to the server. The service signals success with the
             // exact string "OK" and returns any other text as the error message.
-            string bn = BLL.EnforceInfo._BnsEnforcement.Save017(BLL.EnforceInfo._enforcement.行政处罚审批表.GetChanges() as BLL.EnfService.Enforcement.行政处罚审批表DataTable);
-            if (bn != "OK")
+            string strResult = BLL.EnforceInfo._BnsEnforcement.Save017(BLL.EnforceInfo._enforcement.行政处罚审批表.GetChanges() as BLL.EnfService.Enforcement.行政处罚审批表DataTable);
+            if (strResult != "OK")
             {
-                MessageBox.Show("保存失败！" + bn, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // Changes are accepted only after a successful save. After a failure they stay
@@ -244,10 +244,10 @@ namespace Enforce
             BLL.EnforceInfo._enforcement.行政处罚审批表.AcceptChanges();
             // The main facts belong to the case row, so the case is saved after the approval form.
             BLL.EnforceInfo._enforcement.案件.FindBy案件ID(this.iObjectID).违法事实 = rtb主要违法事实.Text;
-            bn = BLL.EnforceInfo._BnsEnforcement.SaveEnforcement(BLL.EnforceInfo._enforcement.案件.GetChanges() as BLL.EnfService.Enforcement.案件DataTable);
-            if (bn != "OK")
+            strResult = BLL.EnforceInfo._BnsEnforcement.SaveEnforcement(BLL.EnforceInfo._enforcement.案件.GetChanges() as BLL.EnfService.Enforcement.案件DataTable);
+            if (strResult != "OK")
             {
-                MessageBox.Show("保存失败！错误信息为：【" + bn + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("保存失败！错误信息为：【" + strResult + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             BLL.EnforceInfo._enforcement.案件.AcceptChanges();
