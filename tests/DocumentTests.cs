@@ -80,7 +80,8 @@ namespace Tests
 
         /// <summary>
         /// Each document, filled in every box it lets the user edit, saves; reopened, it shows the
-        /// same values from the server. 022 comes after the hearing notice 021 has named the host, as in a case's course.
+        /// same values from the server. 022 comes after the hearing notice 021 has named the host, as
+        /// in a case's course.
         /// </summary>
         [Fact]
         public void EachDocumentIsFilledSavedAndReopenedWithItsValues()

@@ -159,6 +159,19 @@ namespace Enforce
                     // Placeholder closing date for an open case. Load shows 结案日期 only when 案件状态 is
                     // "已结案", so this value is not displayed.
                     erow.结案日期 = new DateTime(1900, 1, 1);
+                    // A new case starts with the hearing and reduction fields empty or 0. An
+                    // existing case keeps the values already stored.
+                    erow.听证主持人ID = 0;
+                    erow.听证主持人姓名 = "";
+                    erow.听证主持人单位 = "";
+                    erow.听证主持人职务 = "";
+                    erow.听证记录人ID = 0;
+                    erow.听证记录人姓名 = "";
+                    erow.听证记录人单位 = "";
+                    erow.听证记录人职务 = "";
+                    erow.减免金额 = 0;
+                    erow.减免人姓名 = "";
+                    erow.减免时间 = "";
                     strLog = "新案件登记";
                 }
                 erow.执法机构ID = SysConfigInfo.CurrentOrganID;
@@ -211,26 +224,7 @@ namespace Enforce
                 erow.承办人2姓名 = this.cbb承办人2.Text;
                 erow.承办人2证件号 = this.tbx承办人2证件号.Text;
                 erow.承办人2职务 = this.tbx承办人2职务.Text;
-                // A new case starts with the hearing and reduction fields empty or 0. An existing
-                // case keeps the values already stored.
-                if (erow.RowState == DataRowState.Detached)
-                {
-                    erow.听证主持人ID = 0;
-                    erow.听证主持人姓名 = "";
-                    erow.听证主持人单位 = "";
-                    erow.听证主持人职务 = "";
-                    erow.听证记录人ID = 0;
-                    erow.听证记录人姓名 = "";
-                    erow.听证记录人单位 = "";
-                    erow.听证记录人职务 = "";
-                }
                 erow.应罚金额 = Convert.ToInt32(this.tbx处罚决定.Tag);
-                if (erow.RowState == DataRowState.Detached)
-                {
-                    erow.减免金额 = 0;
-                    erow.减免人姓名 = "";
-                    erow.减免时间 = "";
-                }
                 erow.违法事实 = this.tbx违法事实.Text;
                 erow.违反规定 = this.tbx违反规定.Text;
                 erow.违反规定内容 = this.tbx违反规定内容.Text;
